@@ -1,0 +1,18 @@
+namespace transfer.com.solviria.transfer.response.applyinfo.param
+{
+    //数据查询统计
+    public class CheckAppInfoQueryConditionParam
+    {
+        private string orderId;				//申请单d
+        private string orderCreatorId;		//申请人id
+        private string orderStartTime;		//申请时间起
+        private string orderEndTime;			//申请时间止
+        private string outPatId;			//门急诊病人主键
+
+        public string OrderId { get => orderId; set => orderId = value; }
+        public string OrderCreatorId { get => orderCreatorId; set => orderCreatorId = value; }
+        public string OrderStartTime { get => orderStartTime; set => orderStartTime = value; }
+        public string OrderEndTime { get => orderEndTime; set => orderEndTime = value; }
+        public string OutPatId { get => outPatId; set => outPatId = value; }
+    }
+}

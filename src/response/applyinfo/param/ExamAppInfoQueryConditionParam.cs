@@ -1,0 +1,21 @@
+namespace transfer.com.solviria.transfer.response.applyinfo.param
+{
+    /// <summary>
+    /// Filters for an exam request query, field for field the same as the lab test and surgery
+    /// filter classes; any change has to be made in all three or they stop matching.
+    /// </summary>
+    public class ExamAppInfoQueryConditionParam
+    {
+        private string orderId;				//申请单id
+        private string orderCreatorId;		//申请人id	
+        private string orderStartTime;		//申请时间起	
+        private string orderEndTime;		//申请时间止	
+        private string outPatId;			//门急诊病人主键
+
+        public string OrderId { get => orderId; set => orderId = value; }
+        public string OrderCreatorId { get => orderCreatorId; set => orderCreatorId = value; }
+        public string OrderStartTime { get => orderStartTime; set => orderStartTime = value; }
+        public string OrderEndTime { get => orderEndTime; set => orderEndTime = value; }
+        public string OutPatId { get => outPatId; set => outPatId = value; }
+    }
+}

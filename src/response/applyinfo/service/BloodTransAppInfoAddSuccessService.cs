@@ -1,0 +1,11 @@
+using transfer.com.solviria.transfer.common;
+
+namespace transfer.com.solviria.transfer.response.applyinfo.service
+{
+    /// <summary>
+    /// 输血申请信息新增成功响应类
+    /// </summary>
+    public class BloodTransAppInfoAddSuccessService : CommonResponseService
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using transfer.com.solviria.transfer.common;
+
+namespace transfer.com.solviria.transfer.response.applyinfo.service
+{
+    /// <summary>
+    /// 检查申请信息更新失败响应类
+    /// </summary>
+    internal class CheckAppInfoUpdateFailService : CommonResponseService
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using transfer.com.solviria.transfer.common;
+
+namespace transfer.com.solviria.transfer.response.applyinfo.service
+{
+    /// <summary>
+    /// 检验申请信息更新成功响应类
+    /// </summary>
+    public class ExamAppInfoUpdateSuccessService : CommonResponseService
+    {
+    }
+}

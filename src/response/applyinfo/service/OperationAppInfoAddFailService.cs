@@ -1,0 +1,11 @@
+using transfer.com.solviria.transfer.common;
+
+namespace transfer.com.solviria.transfer.response.applyinfo.service
+{
+    /// <summary>
+    /// 手术申请信息新增失败响应类
+    /// </summary>
+    public class OperationAppInfoAddFailService : CommonResponseService
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using transfer.com.solviria.transfer.common;
+using transfer.com.solviria.transfer.response.applyinfo.param;
+using transfer.com.solviria.transfer.utils;
+
+namespace transfer.com.solviria.transfer.response.applyinfo.service
+{
+    /// <summary>
+    /// 手术申请信息查询失败响应类
+    /// </summary>
+    public class OperationAppInfoQueryFailService
+    {
+        /// <summary>
+        /// Renders the surgery application query fail reply from the param.
+        /// </summary>
+        public string response(OperationAppInfoQueryFailParam param)
+        {
+            // Segment order must match the template layout: root, version, fail folder, service
+            // name, fail suffix.
+            string path = TransferConstants.RESPONSE_TEMPLATE_PATH
+                + param.Version
+                + TransferConstants.FAIL
+                + Service.OperationAppInfoQuery.ServiceName
+                + TransferConstants._FAIL;
+            string result = XmlUtil.transferXML(path, param);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using transfer.com.solviria.transfer.common;
+
+namespace transfer.com.solviria.transfer.response.appointment.service
+{
+    /// <summary>
+    /// 检查预约状态信息更新成功
+    /// </summary>
+    public class CheckAppointStatusInfoUpdateSuccessService : CommonResponseService
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using transfer.com.solviria.transfer.common;
+
+namespace transfer.com.solviria.transfer.response.appointment.service
+{
+    /// <summary>
+    /// 资源和排班信息新增失败
+    /// </summary>
+    public class SourceAndScheduleInfoAddFailService:CommonResponseService
+    {
+    }
+}

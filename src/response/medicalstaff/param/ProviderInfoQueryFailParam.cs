@@ -1,0 +1,119 @@
+namespace transfer.com.solviria.transfer.response.medicalstaff.param
+{
+    /// <summary>
+    /// Data for the staff query failure reply: the common header plus the query and staff
+    /// identifiers that the failure refers to.
+    /// </summary>
+    public class ProviderInfoQueryFailParam
+    {
+        /**
+         *版本号
+         */
+        private string version;
+        /**
+         * 响应流水号
+         */
+        private string responseId;
+        /**
+         * 响应时间
+         */
+        private string responseTime;
+        /**
+         * 接收方编码
+         */
+        private string receiverCode;
+        /**
+         * 发送方编码
+         */
+        private string senderCode;
+        /**
+         * 响应状态编码
+         * 1：响应成功
+         * 0：响应失败
+         */
+        private string responseStatus;
+        /**
+         * 关联响应流水号
+         */
+        private string requestId;
+        /**
+         * 接口名称编码
+         */
+        private string resultsName;
+        /**
+         * 查询ID
+         */
+        private string queryId;
+        /**
+         * 执业医生ID
+         */
+        private string providerId;
+
+        public string Version
+        {
+            get { return version; }
+            set { version = value; }
+        }
+
+        public string ResponseId
+        {
+            get { return responseId; }
+            set { responseId = value; }
+        }
+
+        public string ResponseTime
+        {
+            get { return responseTime; }
+            set { responseTime = value; }
+        }
+
+        public string ReceiverCode
+        {
+            get { return receiverCode; }
+            set { receiverCode = value; }
+        }
+
+        public string SenderCode
+        {
+            get { return senderCode; }
+            set { senderCode = value; }
+        }
+
+        /// <summary>
+        /// Kept as a string; the field comment gives 1 for success and 0 for failure.
+        /// </summary>
+        public string ResponseStatus
+        {
+            get { return responseStatus; }
+            set { responseStatus = value; }
+        }
+
+        public string RequestId
+        {
+            get { return requestId; }
+            set { requestId = value; }
+        }
+
+        public string ResultsName
+        {
+            get { return resultsName; }
+            set { resultsName = value; }
+        }
+
+        /// <summary>
+        /// Identifies the query that failed, alongside RequestId, which ties the reply to its
+        /// request.
+        /// </summary>
+        public string QueryId
+        {
+            get { return queryId; }
+            set { queryId = value; }
+        }
+
+        public string ProviderId
+        {
+            get { return providerId; }
+            set { providerId = value; }
+        }
+    }
+}

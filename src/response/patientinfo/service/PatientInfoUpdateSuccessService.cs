@@ -1,0 +1,13 @@
+using transfer.com.solviria.transfer.common;
+using transfer.com.solviria.transfer.response.patientinfo.param;
+using transfer.com.solviria.transfer.utils;
+
+namespace transfer.com.solviria.transfer.response.patientinfo.service
+{
+    /// <summary>
+    /// 修改病人信息成功应答服务类
+    /// </summary>
+    public class PatientInfoUpdateSuccessService:CommonResponseService
+    {
+    }
+}

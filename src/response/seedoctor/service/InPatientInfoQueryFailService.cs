@@ -1,0 +1,23 @@
+using System;
+using transfer.com.solviria.transfer.common;
+using transfer.com.solviria.transfer.response.seedoctor.param;
+using transfer.com.solviria.transfer.utils;
+
+namespace transfer.com.solviria.transfer.response.seedoctor.service
+{
+    public class InPatientInfoQueryFailService
+    {
+        /**
+	     * 发送响应报文
+	     */
+        public String Response(InPatientInfoQueryFailParam param)
+        {
+            // The template path is base + version + FAIL + service name + _FAIL. Version must be
+            // filled in, or the path loses its version part.
+            String template = TransferConstants.RESPONSE_TEMPLATE_PATH + param.Version
+                + TransferConstants.FAIL + Service.InPatientInfoQuery.ServiceName + TransferConstants._FAIL;
+            String xml = XmlUtil.transferXML(template, param);
+            return xml;
+        }
+    }
+}

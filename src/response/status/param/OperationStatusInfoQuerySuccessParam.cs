@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+namespace transfer.com.solviria.transfer.response.status.param
+{
+    /// <summary>
+    /// Fields for the reply sent when a surgery status query succeeds. It is one header followed by
+    /// a list of per-application status entries.
+    /// </summary>
+    public class OperationStatusInfoQuerySuccessParam
+    {
+        private string version;
+
+        private string responseId;
+
+        private string responseTime;
+
+        private string receiverCode;
+
+        private string senderCode;
+
+        private string responseStatus;
+
+        private string requestId;
+
+        private string resultsName;
+
+        /// <summary>
+        /// Can hold any number of entries, including none, and is null until set. Duplicate entries
+        /// are kept as they are.
+        /// </summary>
+        private List<OperationCheckStatusSuccessParam> operationStatusParamSuccessList;
+
+        public string Version { get => version; set => version = value; }
+        public string ResponseId { get => responseId; set => responseId = value; }
+        public string ResponseTime { get => responseTime; set => responseTime = value; }
+        public string ReceiverCode { get => receiverCode; set => receiverCode = value; }
+        public string SenderCode { get => senderCode; set => senderCode = value; }
+        public string ResponseStatus { get => responseStatus; set => responseStatus = value; }
+        public string RequestId { get => requestId; set => requestId = value; }
+        public string ResultsName { get => resultsName; set => resultsName = value; }
+        public List<OperationCheckStatusSuccessParam> OperationStatusParamSuccessList { get => operationStatusParamSuccessList; set => operationStatusParamSuccessList = value; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using transfer.com.solviria.transfer.common;
+using transfer.com.solviria.transfer.response.status.param;
+using transfer.com.solviria.transfer.utils;
+
+namespace transfer.com.solviria.transfer.response.status.service
+{
+    /// <summary>
+    /// Builds the failure reply for a check status query.
+    /// </summary>
+    public class CheckStatusInfoQueryFailService
+    {
+        public String response(CheckStatusInfoQueryFailParam param)
+        {
+            // The template name is built from the version plus the failure folder and suffix
+            // around the service name.
+            string templatePath = TransferConstants.RESPONSE_TEMPLATE_PATH + param.Version + TransferConstants.FAIL + Service.CheckStatusInfoQuery.ServiceName + TransferConstants._FAIL;
+            string xmlString = XmlUtil.transferXML(templatePath, param);
+            return xmlString;
+
+        }
+    }
+}
