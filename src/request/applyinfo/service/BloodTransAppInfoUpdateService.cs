@@ -1,6 +1,7 @@
 using System;
 using transfer.com.solviria.transfer.common;
 using transfer.com.solviria.transfer.invoke;
+using transfer.com.solviria.transfer.request.applyinfo.param;
 using transfer.com.solviria.transfer.utils;
 
 namespace transfer.com.solviria.transfer.request.applyinfo.service

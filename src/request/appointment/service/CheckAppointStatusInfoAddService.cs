@@ -15,7 +15,7 @@ namespace transfer.com.solviria.transfer.request.appointment.service
         public String Request(CheckAppointStatusInfoAddParam param)
         {
             // 根据版本获取不同模板
-            string currentTemplate = TransferConstants.REQUEST_TEMPLATE_PATH + param.Version + TransferConstants.SLASH + Service.CheckAppointStatusInfoAdd?.ToString() + TransferConstants._REQUEST;
+            string currentTemplate = TransferConstants.REQUEST_TEMPLATE_PATH + param.Version + TransferConstants.SLASH + Service.CheckAppointStatusInfoAdd.ServiceName + TransferConstants._REQUEST;
             //模板替换生成xml
             String xml = XmlUtil.transferXML(currentTemplate, param);
             // The action is looked up by version too, so template and action must both exist for

@@ -15,7 +15,7 @@ namespace transfer.com.solviria.transfer.request.appointment.service
         public String Request(CheckAppointStatusInfoQueryParam param)
         {
             // 根据版本获取不同模板
-            string currentTemplate = TransferConstants.REQUEST_TEMPLATE_PATH + param.Version + TransferConstants.SLASH + Service.CheckAppointStatusInfoQuery?.ToString() + TransferConstants._REQUEST;
+            string currentTemplate = TransferConstants.REQUEST_TEMPLATE_PATH + param.Version + TransferConstants.SLASH + Service.CheckAppointStatusInfoQuery.ServiceName + TransferConstants._REQUEST;
             //模板替换生成xml
             String xml = XmlUtil.transferXML(currentTemplate, param);
             // A Version with no template or no mapped action fails here or in the template step;

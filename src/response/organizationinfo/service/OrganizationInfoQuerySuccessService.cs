@@ -1,5 +1,5 @@
 using transfer.com.solviria.transfer.common;
-using transfer.com.solviria.transfer.common.Service;
+using static transfer.com.solviria.transfer.common.Service;
 using transfer.com.solviria.transfer.response.organizationinfo.param;
 using transfer.com.solviria.transfer.utils;
 
