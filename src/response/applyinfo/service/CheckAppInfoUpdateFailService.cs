@@ -5,7 +5,7 @@ namespace transfer.com.solviria.transfer.response.applyinfo.service
     /// <summary>
     /// 检查申请信息更新失败响应类
     /// </summary>
-    internal class CheckAppInfoUpdateFailService : CommonResponseService
+    public class CheckAppInfoUpdateFailService : CommonResponseService
     {
     }
 }

@@ -6,9 +6,9 @@ using transfer.com.solviria.transfer.utils;
 namespace transfer.com.solviria.transfer.response.status.service
 {
     /// <summary>
-    /// Internal, unlike the other query services, so it cannot be used from outside this assembly.
+    /// Renders the fail reply of the operation schedule query.
     /// </summary>
-    class OperationScheduleInfoQueryFailService
+    public class OperationScheduleInfoQueryFailService
     {
         public String response(OperationScheduleInfoQueryFailParam param)
         {
