@@ -337,7 +337,7 @@ namespace Transfer
                 // The store's posting date is checked first; when the lookup flag is not "S" its
                 // message is shown and no products or categories are loaded, leaving the button
                 // grids empty.
-                ReturnBaseModel returnModel = PosCommons.Database.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref postingDate);
+                ReturnBaseModel returnModel = Transfer.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref postingDate);
                 if (!returnModel.flag.Equals("S"))
                 {
                     TipsDialog.show("提示信息", returnModel.msg);
@@ -1344,7 +1344,7 @@ namespace Transfer
                 DateTime postingDate = new DateTime();
                 // The posting date is read again at submission rather than reused from load, so
                 // the header carries the value current now.
-                ReturnBaseModel returnModel = PosCommons.Database.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref postingDate);
+                ReturnBaseModel returnModel = Transfer.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref postingDate);
                 if (!returnModel.flag.Equals("S"))
                 {
                     TipsDialog.show("提示信息", "获取业务日期失败，请稍后再试！");

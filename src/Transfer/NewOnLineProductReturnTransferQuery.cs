@@ -1022,7 +1022,7 @@ namespace Transfer
                 StringBuilder json1 = new StringBuilder();
                 json1.Append("{\"docId\":\"" + rqId + "\"");
                 string json2 = json1.ToString() + "}";
-                string url = SystemCommon.getStringSystemParam("CREDIT_URL") + "api/system/pos/returnGoods/print";
+                string url = SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/pos/returnGoods/print";
                 String resp = RestClient.prodductPost(url, json2.ToString());
                 JObject jo = (JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(resp);
                 string msg = jo["msg"].ToString();

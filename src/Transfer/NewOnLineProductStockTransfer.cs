@@ -569,7 +569,7 @@ namespace Transfer
                 DateTime tBusiness = new DateTime();
                 // The returned date itself is not used here; a result flag other than S stops the
                 // load before any product or category is fetched, leaving the button panels empty.
-                ReturnBaseModel rbm = DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref tBusiness);
+                ReturnBaseModel rbm = BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref tBusiness);
                 if (!rbm.flag.Equals("S"))
                 {
                     TipsDialog.show("提示信息", "获取业务日期失败，请稍后再试！");
@@ -1203,7 +1203,7 @@ namespace Transfer
                     DateTime nowTime = new DateTime();
                     // The posting date is fetched again at completion rather than reused from
                     // load; a flag other than S stops before anything is sent.
-                    ReturnBaseModel rbm = DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref nowTime);
+                    ReturnBaseModel rbm = BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref nowTime);
                     if (!rbm.flag.Equals("S"))
                     {
                         TipsDialog.show("提示信息", "获取门店业务日期失败！");

@@ -427,7 +427,7 @@ namespace Transfer
             {
 
                 // Requests the reasons belonging to the given return type id.
-                string getUri = SystemCommon.getStringSystemParam("CREDIT_URL") + "api/system/pos/returnGoods/selectReason?catalogId=" + faultTypeId;
+                string getUri = SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/pos/returnGoods/selectReason?catalogId=" + faultTypeId;
                 //发请求获取数据
                 string data = RestClient.getProduct(getUri);
                 JObject jb = (JObject)JsonConvert.DeserializeObject(data);

@@ -113,7 +113,7 @@ namespace Transfer
                     header.DATA_SOURCE = "0";
                     header.DOC_DATE = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     DateTime PostingDate = new DateTime();
-                    ReturnBaseModel rbm = PosCommons.Database.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref PostingDate);
+                    ReturnBaseModel rbm = Transfer.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref PostingDate);
                     if (!rbm.flag.Equals("S"))
                     {
                         PosCommons.UI.TipsDialog.show("提示信息", "获取业务日期失败，请稍后再试！");

@@ -373,7 +373,7 @@ namespace Transfer
                 // rqId inserted as it is.
                 stringBuilder.Append("{\"docId\":\"" + rqId + "\"");
                 string text = stringBuilder.ToString() + "}";
-                string text2 = SystemCommon.getStringSystemParam("CREDIT_URL") + "api/system/pos/returnGoods/print";
+                string text2 = SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/pos/returnGoods/print";
                 string text3 = RestClient.prodductPost(text2, text);
                 JObject jObject = (JObject)JsonConvert.DeserializeObject(text3);
                 // A reply missing msg or code throws here, and the catch shows the retry tip.

@@ -320,7 +320,7 @@ namespace Transfer
             {
                 btnDataSave.Enabled = false;
                 DateTime date = new DateTime();//盘点日期
-                ReturnBaseModel results = DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref date);
+                ReturnBaseModel results = BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref date);
 
                 if (!results.flag.Equals("S"))
                 {

@@ -101,7 +101,7 @@ namespace Transfer
 
                         //获取业务日期
                         DateTime businessDate = default(DateTime);
-                        ReturnBaseModel businessDateResult = PosCommons.Database.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref businessDate);
+                        ReturnBaseModel businessDateResult = Transfer.BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref businessDate);
 
                         if (!businessDateResult.flag.Equals("S"))
                         {

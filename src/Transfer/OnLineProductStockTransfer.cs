@@ -257,7 +257,7 @@ namespace Transfer
 
                 this.btnDataSave.Enabled = false;
                 DateTime postingDate = new DateTime();
-                ReturnBaseModel res = DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref postingDate);
+                ReturnBaseModel res = BLL.DbBLL.getPostingData(UserLoginModel.PRODUCT_STORE_ID, ref postingDate);
                 if (!res.flag.Equals("S"))
                 {
                     TipsDialog.show("提示信息", "获取业务日期失败，请稍后再试！");

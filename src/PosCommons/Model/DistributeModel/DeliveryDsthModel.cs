@@ -1,0 +1,27 @@
+using System;
+
+namespace PosCommons.Model.DistributeModel
+{
+    /// <summary>
+    /// Header of a factory-return document sent to the back end.
+    /// </summary>
+    public class DeliveryDsthModel
+    {
+        public string DOC_ID { get; set; }
+        public string BASE_ENTRY { get; set; }
+        public string DATA_SOURCE { get; set; }
+        public DateTime DOC_DATE { get; set; }
+        public DateTime POSTING_DATE { get; set; }
+        public DateTime DZ_DATE { get; set; }
+        public string DOC_STATUS { get; set; }
+        public string PRINT_NUM { get; set; }
+        public string FAULT_TYPE_ID { get; set; }
+        public string MOVEMENT_TYPE_ID { get; set; }
+        public string PRODUCT_STORE_ID { get; set; }
+        public string PRODUCT_STORE_ID_TO { get; set; }
+        public string USER_ID { get; set; }
+        public string IS_SYNC { get; set; }
+        public DateTime CREATED_STAMP { get; set; }
+        public DateTime UPDATED_STAMP { get; set; }
+    }
+}
