@@ -3,8 +3,8 @@
 // 127.0.0.1. Stores, categories, products, warehouses, factories with their catalogues, return
 // types per product and reasons per type come from backend-seed.json; documents posted to
 // returnGoods/insert and residue/insert are kept in memory and listed by the select endpoints.
-// A document's photo link (attname3, and photoLink per line) is given once photos/<docId>.jpg
-// (photos/<docId>-<lineNo>.jpg) lies beside the seed file; nothing serves /photos/ yet.
+// Return documents and their lines carry the seed's photoLink (a path on this server) as their
+// photo (attname3, photoLink); nothing serves that path yet.
 // Start: mono Backend.exe <port> [seed file]
 using System;
 using System.Collections.Generic;
@@ -46,7 +46,7 @@ namespace Backend
         private const string Api = "/api/system/";
         private readonly JObject seed;
         private readonly string baseUrl;
-        private readonly string photoDir;
+        private readonly string photo;
         private readonly List<JObject> returns = new List<JObject>();
         private readonly List<JObject> residues = new List<JObject>();
 
@@ -54,7 +54,7 @@ namespace Backend
         {
             seed = JObject.Parse(File.ReadAllText(seedFile));
             baseUrl = "http://127.0.0.1:" + port;
-            photoDir = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seedFile)), "photos");
+            photo = baseUrl + (string)seed["photoLink"];
         }
 
         public void Serve(HttpListener listener)
@@ -108,7 +108,7 @@ namespace Backend
                         new JProperty("productStoreIdToName", seed["factories"].Where(f => (string)f["partyId"] == (string)d["productStoreIdTo"]).Select(f => f["partyName"]).FirstOrDefault()),
                         new JProperty("itemsTotal", d["items"].Count()), new JProperty("docStatus", d["docStatus"]),
                         new JProperty("postingDate", d["postingDate"]), new JProperty("createdStamp", d["createdStamp"]),
-                        new JProperty("lastUpdatedStamp", d["lastUpdatedStamp"]), new JProperty("attname3", Photo((string)d["docId"])))));
+                        new JProperty("lastUpdatedStamp", d["lastUpdatedStamp"]), new JProperty("attname3", photo))));
                 case "pos/returnGoods/selectItems":
                     JToken ret = Doc(returns, q["docId"]);
                     return Data(ret["items"].Select(i => new JObject(
@@ -120,7 +120,7 @@ namespace Backend
                         new JProperty("attname2", FaultType((string)i["faultTypeId"])["reasons"].Where(r => (string)r["fxCode"] == (string)i["reasonId"]).Select(r => r["fxName"]).FirstOrDefault() ?? ""),
                         new JProperty("xsPrice", Math.Round(Number(i["price"]) * Number(i["quantity"]), 2)),
                         new JProperty("facilityId", i["facilityId"]), new JProperty("facilityIdTo", i["facilityIdTo"]),
-                        new JProperty("primaryUnit", i["primaryUnit"]), new JProperty("photoLink", Photo(q["docId"] + "-" + i["lineNo"])))));
+                        new JProperty("primaryUnit", i["primaryUnit"]), new JProperty("photoLink", photo))));
                 case "pos/returnGoods/print":
                     JToken doc = Doc(returns, (string)JObject.Parse(body)["docId"]);
                     doc["printNum"] = (int)Number(doc["printNum"]) + 1;
@@ -202,12 +202,6 @@ namespace Backend
         private JToken FaultType(string id)
         {
             return seed["faultTypes"].FirstOrDefault(t => (string)t["FAULTTYPEID"] == id) ?? throw new ArgumentException("退货类型不存在: " + id);
-        }
-
-        /// <summary>Link of photos/name.jpg beside the seed file, or "" while there is no such photo.</summary>
-        private string Photo(string name)
-        {
-            return File.Exists(Path.Combine(photoDir, name + ".jpg")) ? baseUrl + "/photos/" + name + ".jpg" : "";
         }
 
         private static DateTime Date(object value)
