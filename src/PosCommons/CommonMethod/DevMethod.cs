@@ -1,5 +1,8 @@
 using System;
+using System.Data;
 using System.Net.Sockets;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 
 namespace PosCommons.CommonMethod
 {
@@ -34,6 +37,16 @@ namespace PosCommons.CommonMethod
             catch (Exception)
             {
                 return false;
+            }
+        }
+
+        /// <summary>Fills the combo's items from the table: each row's <paramref name="displayField"/> shown for its <paramref name="valueField"/>.</summary>
+        public static void initCmb(RepositoryItemImageComboBox cmb, DataTable dt, string valueField, string displayField, bool flag)
+        {
+            cmb.Items.Clear();
+            foreach (DataRow row in dt.Rows)
+            {
+                cmb.Items.Add(new ImageComboBoxItem(Convert.ToString(row[displayField]), row[valueField]));
             }
         }
     }
