@@ -7,10 +7,9 @@ using transfer.com.solviria.transfer.utils;
 namespace transfer.com.solviria.transfer.request.applyinfo.service
 {
 	/// <summary>
-	/// Sends an operation application add request. Marked internal, so callers outside this
-	/// assembly cannot use it.
+	/// Sends an operation application add request.
 	/// </summary>
-	internal class OperationAppInfoAddService : CommonRequestService<OperationAppInfoAddParam>
+	public class OperationAppInfoAddService : CommonRequestService<OperationAppInfoAddParam>
 	{
 		public string Request(OperationAppInfoAddParam param)
 		{
