@@ -13,7 +13,8 @@ using Xunit;
 
 namespace tests
 {
-    public class DataLayerTests : IClassFixture<PosFixture>
+    [Collection("pos")]
+    public class DataLayerTests
     {
         private readonly PosFixture pos;
 

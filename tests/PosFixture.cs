@@ -2,13 +2,15 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
+using System.Threading;
+using Xunit;
 
 namespace tests
 {
     /// <summary>
-    /// Test plumbing for the POS data layer and screens: runs the back-end stand-in on a free port
-    /// of 127.0.0.1 (its base address is Url) for a test class, and gives a fresh local database.
+    /// Test plumbing for the POS data layer and screens: runs the back-end stand-in at the
+    /// CREDIT_URL of the tests' config (its base address is Url) for the test classes of the
+    /// "pos" collection, and gives a fresh local database.
     /// </summary>
     public class PosFixture : IDisposable
     {
@@ -18,12 +20,13 @@ namespace tests
 
         public PosFixture()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            backend = Backend.Program.Start(port, null);
-            Url = "http://127.0.0.1:" + port;
+            Url = ConfigurationManager.AppSettings["CREDIT_URL"];
+            // Another test run on this machine may hold the port for a while: wait for it.
+            for (DateTime end = DateTime.Now.AddMinutes(3); backend == null; Thread.Sleep(1000))
+            {
+                try { backend = Backend.Program.Start(new Uri(Url).Port, null); }
+                catch (System.Net.Sockets.SocketException) when (DateTime.Now < end) { }
+            }
         }
 
         /// <summary>Deletes the local database file, so its next use makes it from pos.sql.</summary>
@@ -36,5 +39,10 @@ namespace tests
         {
             backend.Close();
         }
+    }
+
+    [CollectionDefinition("pos")]
+    public class PosCollection : ICollectionFixture<PosFixture>
+    {
     }
 }

@@ -1,7 +1,8 @@
 namespace PosCommons.Model.UserModel
 {
     /// <summary>
-    /// The till's printer settings: paper type ("1" ticket, "2" and "3" other papers) and printer.
+    /// The till's printer settings, filled when the store logs in: paper type ("1" ticket, "2" and
+    /// "3" other papers) and printer.
     /// </summary>
     public class isPrintParameter
     {
