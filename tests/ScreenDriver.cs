@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -105,7 +106,7 @@ namespace tests
             return (GridView)Find<GridControl>(root, name).MainView;
         }
 
-        /// <summary>All texts shown in the tree of <paramref name="root"/>, one a line.</summary>
+        /// <summary>All texts shown in the tree of <paramref name="root"/> (its own first), one a line.</summary>
         public string Text(Control root)
         {
             return Invoke(() => string.Join("\n", Controls(root).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t))));
@@ -130,9 +131,10 @@ namespace tests
             if (error != null) throw new InvalidOperationException("the touch failed", error);
         }
 
-        /// <summary>Clicks a button (a SimpleButton or a Button), as <see cref="Do"/>.</summary>
+        /// <summary>Clicks a button (a SimpleButton or a Button) of the active form, as <see cref="Do"/>.</summary>
         public void Click(Control button)
         {
+            Activate(Invoke(() => button.FindForm()));
             Do(() =>
             {
                 if (!button.Visible || !button.Enabled) throw new InvalidOperationException(button.Name + " " + button.Text + " can not be pressed");
@@ -141,16 +143,44 @@ namespace tests
             });
         }
 
-        /// <summary>Presses the button captioned <paramref name="caption"/> of the open form of type TForm; returns what the form showed.</summary>
+        /// <summary>
+        /// Presses the button captioned <paramref name="caption"/> (or "caption(n)", a countdown) of the
+        /// open form of type TForm; returns what the form showed.
+        /// </summary>
         public string Press<TForm>(string caption) where TForm : Form
         {
             TForm form = Form<TForm>();
             string shown = Text(form);
-            Control button = Invoke(() => Controls(form).FirstOrDefault(c => (c is Button || c is SimpleButton) && c.Text == caption));
+            Control button = Invoke(() => Controls(form).FirstOrDefault(c => (c is Button || c is SimpleButton) && (c.Text == caption || c.Text.StartsWith(caption + "("))));
             if (button == null) throw new ArgumentException("no button " + caption + " on " + typeof(TForm).Name + ":\n" + shown);
             Click(button);
             return shown;
         }
+
+        /// <summary>
+        /// Makes the form the active window, as the window manager does when a person touches it
+        /// (SendKeys types into the active window; Xvfb has no window manager): it names the form
+        /// in the root window's _NET_ACTIVE_WINDOW, which Mono's X11 driver follows.
+        /// </summary>
+        public void Activate(Form form)
+        {
+            if (Invoke(() => System.Windows.Forms.Form.ActiveForm == form)) return;
+            IntPtr window = Invoke(() => form.Handle), display = XOpenDisplay(IntPtr.Zero);
+            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
+            XCloseDisplay(display);
+            Wait(() => System.Windows.Forms.Form.ActiveForm == form, form.Name + " to be active");
+        }
+
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11")]
+        private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11")]
+        private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11")]
+        private static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int count);
+        [DllImport("libX11")]
+        private static extern int XCloseDisplay(IntPtr display);
 
         /// <summary>The file of a device stand-in set under <paramref name="key"/> (PrinterFolder, ScaleFile, SyncFile).</summary>
         public static string FilePath(string key)
@@ -164,11 +194,12 @@ namespace tests
             File.WriteAllText(FilePath("ScaleFile"), reading);
         }
 
+        /// <summary>The root and every control in its tree.</summary>
         private static IEnumerable<Control> Controls(Control root)
         {
+            yield return root;
             foreach (Control c in root.Controls)
             {
-                yield return c;
                 foreach (Control d in Controls(c)) yield return d;
             }
         }

@@ -3,8 +3,10 @@
 // 127.0.0.1. Stores, categories, products, warehouses, factories with their catalogues, return
 // types per product and reasons per type come from backend-seed.json; documents posted to
 // returnGoods/insert and residue/insert are kept in memory and listed by the select endpoints.
-// Return documents and their lines carry the seed's photoLink (a path on this server) as their
-// photo (attname3, photoLink); nothing serves that path yet.
+// A return document has a photo once the store's phone has uploaded one for it through the QR
+// code of its docId; POST pos/returnGoods/uploadPhoto {"docId":"..."} stands in for that upload:
+// the document becomes submitted (docStatus 1) and it and its lines carry the seed's photoLink (a
+// path on this server, attname3 and photoLink), where the seed's photoFile is served.
 // Start: mono Backend.exe <port> [seed file]
 using System;
 using System.Collections.Generic;
@@ -47,6 +49,7 @@ namespace Backend
         private readonly JObject seed;
         private readonly string baseUrl;
         private readonly string photo;
+        private readonly byte[] photoBytes;
         private readonly List<JObject> returns = new List<JObject>();
         private readonly List<JObject> residues = new List<JObject>();
 
@@ -55,6 +58,7 @@ namespace Backend
             seed = JObject.Parse(File.ReadAllText(seedFile));
             baseUrl = "http://127.0.0.1:" + port;
             photo = baseUrl + (string)seed["photoLink"];
+            photoBytes = File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seedFile)), (string)seed["photoFile"]));
         }
 
         public void Serve(HttpListener listener)
@@ -64,6 +68,13 @@ namespace Backend
                 HttpListenerContext context;
                 try { context = listener.GetContext(); }
                 catch (Exception) { return; }
+                if (context.Request.Url.AbsolutePath == (string)seed["photoLink"])
+                {
+                    context.Response.ContentType = "image/jpeg";
+                    context.Response.OutputStream.Write(photoBytes, 0, photoBytes.Length);
+                    context.Response.Close();
+                    continue;
+                }
                 JObject reply;
                 try
                 {
@@ -108,7 +119,7 @@ namespace Backend
                         new JProperty("productStoreIdToName", seed["factories"].Where(f => (string)f["partyId"] == (string)d["productStoreIdTo"]).Select(f => f["partyName"]).FirstOrDefault()),
                         new JProperty("itemsTotal", d["items"].Count()), new JProperty("docStatus", d["docStatus"]),
                         new JProperty("postingDate", d["postingDate"]), new JProperty("createdStamp", d["createdStamp"]),
-                        new JProperty("lastUpdatedStamp", d["lastUpdatedStamp"]), new JProperty("attname3", photo))));
+                        new JProperty("lastUpdatedStamp", d["lastUpdatedStamp"]), new JProperty("attname3", Photo(d)))));
                 case "pos/returnGoods/selectItems":
                     JToken ret = Doc(returns, q["docId"]);
                     return Data(ret["items"].Select(i => new JObject(
@@ -120,12 +131,18 @@ namespace Backend
                         new JProperty("attname2", FaultType((string)i["faultTypeId"])["reasons"].Where(r => (string)r["fxCode"] == (string)i["reasonId"]).Select(r => r["fxName"]).FirstOrDefault() ?? ""),
                         new JProperty("xsPrice", Math.Round(Number(i["price"]) * Number(i["quantity"]), 2)),
                         new JProperty("facilityId", i["facilityId"]), new JProperty("facilityIdTo", i["facilityIdTo"]),
-                        new JProperty("primaryUnit", i["primaryUnit"]), new JProperty("photoLink", photo))));
+                        new JProperty("primaryUnit", i["primaryUnit"]), new JProperty("photoLink", Photo(ret)))));
                 case "pos/returnGoods/print":
                     JToken doc = Doc(returns, (string)JObject.Parse(body)["docId"]);
                     doc["printNum"] = (int)Number(doc["printNum"]) + 1;
                     doc["lastUpdatedStamp"] = Now();
                     return Data(doc["printNum"]);
+                case "pos/returnGoods/uploadPhoto":
+                    JToken uploaded = Doc(returns, (string)JObject.Parse(body)["docId"]);
+                    uploaded["docStatus"] = "1";
+                    uploaded["photo"] = true;
+                    uploaded["lastUpdatedStamp"] = Now();
+                    return Data(null);
                 case "pos/returnGoods/selectReasonType":
                     return Data(seed["products"].Where(p => (string)p["productId"] == q["productId"]).SelectMany(p => p["faultTypes"].Values<string>())
                         .Select(t => new JObject(new JProperty("FAULTTYPEID", t), new JProperty("PRODUCTID", q["productId"]), new JProperty("MEMO", FaultType(t)["MEMO"]))));
@@ -187,6 +204,12 @@ namespace Backend
         {
             return docs.Where(d => (string)d["productStoreId"] == q["productStoreId"]
                 && Date(d["postingDate"]) >= Date(q["startPostingDate"]) && Date(d["postingDate"]) < Date(q["endPostingDate"]));
+        }
+
+        /// <summary>The link of the document's photo, empty while none has been uploaded.</summary>
+        private string Photo(JToken doc)
+        {
+            return (bool?)doc["photo"] == true ? photo : "";
         }
 
         private JToken Store(string id)
