@@ -1,11 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using PosCommons.Database;
 using PosCommons.Model.UserModel;
+using PosCommons.Moudule;
 using PosCommons.NetWork;
 using PosCommons.UI;
 using Transfer;
@@ -20,14 +23,12 @@ namespace tests
     [Collection("pos")]
     public class ReturnScreenTests : IDisposable
     {
-        private readonly PosFixture pos;
         private readonly ScreenDriver ui;
         private readonly NewOnLineProductReturnTransfer screen;
         private readonly GridView lines;
 
-        public ReturnScreenTests(PosFixture pos)
+        public ReturnScreenTests()
         {
-            this.pos = pos;
             PosFixture.FreshDatabase();
             DateTime date = DateTime.MinValue;
             Transfer.BLL.DbBLL.getPostingData("1001", ref date);
@@ -231,6 +232,137 @@ namespace tests
             ui.Wait(() => box.Focused, "the code box to have the focus");
             foreach (string key in keys) Click(key);
             ui.Wait(() => box.Text == code, "the code " + code);
+        }
+
+        [Fact]
+        public void DeleteALineOrTheDocumentAndPageTheLines()
+        {
+            foreach (string id in new[] { "2003", "2004", "2005", "2006", "2007", "2008", "2009" }) AddLine(id, "1");
+            ui.Tap(ui.Find<Control>(screen, "gcData"));
+            Click("btnDataUP");
+            Assert.Equal(0, ui.Invoke(() => lines.FocusedRowHandle));
+            Click("btnDataDown");
+            Assert.Equal(6, ui.Invoke(() => lines.FocusedRowHandle));
+
+            ui.Do(() => lines.ClickCellButton(2, "删除"));
+            Assert.Contains("[2005]", ui.Press<NewMessageDialog>("确定"));
+            ui.Wait(() => lines.RowCount == 6, "the line to go");
+            Assert.DoesNotContain("2005", Column(lines, "PRODUCT_ID"));
+
+            Click("btnDeleteAll");
+            ui.Press<NewMessageDialog>("确定");
+            ui.Wait(() => lines.RowCount == 0, "the document to go");
+        }
+
+        [Fact]
+        public void SaveChecksTheWarehousePostsPrintsAndClears()
+        {
+            AddLine("2010", "2");
+            UserLoginModel.PRODUCT_STORE_ID = "1003";
+            Click("btnComplete");
+            Tip("发货仓库为空");
+            UserLoginModel.PRODUCT_STORE_ID = "1001";
+            Assert.Equal(1, ui.Invoke(() => lines.RowCount));
+
+            int tickets = Tickets().Length;
+            Click("btnComplete");
+            string docId = Regex.Match(ui.Press<NewMessageDialog>("确定"), "TH[0-9]+").Value;
+            // Posted, waiting for its photo: the QR code comes before the ticket.
+            ui.Form<QRMessageDialog>();
+            JToken doc = Get("select?productStoreId=1001&startPostingDate=2026-03-02 00:00:00&endPostingDate=2026-03-03 00:00:00")["rows"].Single(d => (string)d["docId"] == docId);
+            Assert.Equal("0", (string)doc["docStatus"]);
+            Assert.Equal(tickets, Tickets().Length);
+            Assert.Contains("上传退货照片", ui.Press<QRMessageDialog>("确定"));
+            Tip("添加成功");
+            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+            JToken line = Get("selectItems?docId=" + docId)["data"].Single();
+            Assert.Equal("2010 2 1001WH F001R", line["productId"] + " " + line["quantity"] + " " + line["facilityId"] + " " + line["facilityIdTo"]);
+            Assert.Equal(tickets + 1, Tickets().Length);
+            string ticket = File.ReadAllText(Tickets().Max());
+            Assert.Contains(docId, ticket);
+            Assert.Contains("火腿面包 2010", ticket);
+        }
+
+        /// <summary>A return document of 2025-06-01 with a line per product.</summary>
+        private static string Document(string docId, params string[] productIds)
+        {
+            return "{\"docId\":\"" + docId + "\",\"postingDate\":\"2025-06-01\",\"docStatus\":\"0\",\"printNum\":\"1\",\"productStoreId\":\"1001\",\"productStoreIdTo\":\"F001\",\"items\":["
+                + string.Join(",", productIds.Select((p, i) => "{\"lineNo\":\"" + (i + 1) + "\",\"productId\":\"" + p + "\",\"productName\":\"P" + p + "\",\"quantity\":\"1\",\"price\":\"2.00\",\"faultTypeId\":\"10001\",\"reasonId\":\"ZL01\",\"primaryUnit\":\"OTH_ea\"}")) + "]}";
+        }
+
+        private int Row(GridView view, string docId)
+        {
+            return Array.IndexOf(Column(view, "DOC_ID"), docId);
+        }
+
+        [Fact]
+        public void QueryListsDocumentsAndLinesAndSubmitsShowsPhotosPrintsAndGoesBack()
+        {
+            Post("insert", Document("TQ01", "2011", "2012", "2013", "2014", "2015", "2016", "2017"));
+            for (int i = 2; i <= 9; i++) Post("insert", Document("TQ0" + i, "2020"));
+            Post("uploadPhoto", "{\"docId\":\"TQ02\"}");
+            Click("btnQuery");
+            var query = ui.Form<NewOnLineProductReturnTransferQuery>();
+            GridView docs = ui.View(query, "gcHeaderData"), items = ui.View(query, "gcData");
+            foreach (string date in new[] { "deStartDate", "deEndDate" }) ui.Do(() => ui.Find<DateEdit>(query, date).Text = "2025-06-01");
+            ui.Wait(() => docs.RowCount == 9, "the documents of 2025-06-01");
+            Assert.Equal(new[] { "TQ01", "TQ02", "TQ03", "TQ04", "TQ05", "TQ06", "TQ07", "TQ08", "TQ09" }, Column(docs, "DOC_ID").OrderBy(d => d));
+
+            ui.Tap(ui.Find<Control>(query, "gcHeaderData"));
+            ui.Invoke(() => docs.FocusedRowHandle = Row(docs, "TQ01"));
+            ui.Wait(() => items.RowCount == 7, "the lines of TQ01");
+            ui.Tap(ui.Find<Control>(query, "gcData"));
+            Click("btnDataDown", query);
+            Assert.Equal(6, ui.Invoke(() => items.FocusedRowHandle));
+            ui.Tap(ui.Find<Control>(query, "gcHeaderData"));
+            ui.Invoke(() => docs.FocusedRowHandle = 0);
+            Click("btnDataDown", query);
+            Assert.Equal(8, ui.Invoke(() => docs.FocusedRowHandle));
+            Assert.Equal(Column(docs, "DOC_ID")[8], Column(items, "DOC_ID").Single());
+            Click("btnDataUP", query);
+            Assert.Equal(0, ui.Invoke(() => docs.FocusedRowHandle));
+
+            int tickets = Tickets().Length;
+            ui.Do(() => docs.ClickCellButton(Row(docs, "TQ01"), "提交"));
+            Assert.Contains("上传退货照片", ui.Press<QRMessageDialog>("确定"));
+            ui.Wait(() => Tickets().Length == tickets + 1, "the ticket of TQ01");
+            Assert.Contains("打印次数：2", File.ReadAllText(Tickets().Max()));
+            ui.Do(() => docs.ClickCellButton(Row(docs, "TQ02"), "提交"));
+            Assert.Contains("退货单据不允许多次上传", ui.Press<NewMessageDialog>("确定"));
+
+            ui.Do(() => docs.ClickCellButton(Row(docs, "TQ02"), "查看图片"));
+            var photo = ui.Form<ImageSee>();
+            Assert.Equal(480, ui.Invoke(() => photo.Controls.OfType<PictureBox>().Single().Image.Width));
+            ui.Press<ImageSee>("关闭");
+            ui.Invoke(() => docs.FocusedRowHandle = Row(docs, "TQ03"));
+            ui.Wait(() => items.RowCount == 1 && Column(items, "DOC_ID")[0] == "TQ03", "the line of TQ03");
+            ui.Do(() => items.ClickCellButton(0, "查看图片"));
+            Assert.Contains("暂无图片", ui.Press<NewMessageDialog>("确定"));
+
+            ui.Do(() => docs.ClickCellButton(Row(docs, "TQ01"), "打印"));
+            Assert.Contains("确认要重打小票吗", ui.Press<NewMessageDialog>("确定"));
+            ui.Wait(() => Tickets().Length == tickets + 2, "the reprint of TQ01");
+            Assert.Contains("打印次数：3", File.ReadAllText(Tickets().Max()));
+
+            Click("btnBackHome", query);
+            ui.Wait(() => !query.Visible, "the query to close");
+            Assert.Contains(screen, ui.OpenForms());
+        }
+
+        [Fact]
+        public void LeaveIsConfirmedShowsTheHostAndAsksForTheSync()
+        {
+            string sync = ScreenDriver.FilePath("SyncFile");
+            int requests = File.Exists(sync) ? File.ReadAllLines(sync).Length : 0;
+            Click("btnBackHome");
+            ui.Press<NewMessageDialog>("取消");
+            Assert.Contains(screen, ui.OpenForms());
+            Click("btnBackHome");
+            Assert.Contains("退出后未完成退货数据将会清空", ui.Press<NewMessageDialog>("确定"));
+            ui.Form<BaseMainForm>();
+            Assert.DoesNotContain(screen, ui.OpenForms());
+            ui.Wait(() => File.Exists(sync) && File.ReadAllLines(sync).Length == requests + 1, "the sync request");
+            Assert.EndsWith(" sync 1", File.ReadAllLines(sync).Last());
         }
     }
 }

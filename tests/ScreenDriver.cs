@@ -34,9 +34,9 @@ namespace tests
                 Form form;
                 try
                 {
+                    // A control of the thread, so that Invoke works before and after the form's life.
                     marshal = new Control();
-                    marshal.CreateControl();
-                    IntPtr handle = marshal.Handle;
+                    GC.KeepAlive(marshal.Handle);
                     form = open();
                 }
                 catch (Exception e)
@@ -182,6 +182,14 @@ namespace tests
         [DllImport("libX11")]
         private static extern int XCloseDisplay(IntPtr display);
 
+        /// <summary>Touches a control that takes the focus (a grid, a text box): its form becomes active and it gets the focus.</summary>
+        public void Tap(Control control)
+        {
+            Activate(Invoke(() => control.FindForm()));
+            Invoke(() => control.Select());
+            Wait(() => control.ContainsFocus, control.Name + " to have the focus");
+        }
+
         /// <summary>The file of a device stand-in set under <paramref name="key"/> (PrinterFolder, ScaleFile, SyncFile).</summary>
         public static string FilePath(string key)
         {
@@ -204,21 +212,18 @@ namespace tests
             }
         }
 
-        /// <summary>Closes every form of the thread, dialogs first, and ends its message loop.</summary>
+        /// <summary>Closes every form of the thread, dialogs first, until its message loop has ended.</summary>
         public void Dispose()
         {
-            try
+            for (DateTime end = DateTime.Now + Timeout; thread.IsAlive && DateTime.Now < end; thread.Join(100))
             {
                 marshal.BeginInvoke((Action)(() =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).Reverse().ToList()) f.Close();
-                    Application.ExitThread();
+                    List<Form> forms = Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired && f.Visible).Reverse().ToList();
+                    foreach (Form f in forms) f.Close();
+                    // A main form closed inside a modal loop leaves the outer loop running.
+                    if (forms.Count == 0) Application.ExitThread();
                 }));
-                thread.Join(Timeout);
-            }
-            catch (InvalidOperationException)
-            {
-                // the thread has already ended
             }
         }
     }
