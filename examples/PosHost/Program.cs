@@ -56,7 +56,7 @@ namespace PosHost
         public static BaseMainForm Open(string screen)
         {
             LogIn();
-            BaseMainForm host = new BaseMainForm { Text = "门店POS", WindowState = FormWindowState.Maximized };
+            BaseMainForm host = new BaseMainForm { Text = "门店POS", Size = new Size(800, 600), WindowState = FormWindowState.Maximized };
             FlowLayoutPanel menu = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(20) };
             foreach (KeyValuePair<string, Screen> s in Screens)
             {
