@@ -31,11 +31,12 @@ namespace Transfer
     public partial class NewOnLineRetreatType : Form
     {
         /// <summary>
-        /// Parent form: supplies productId, typeF and postingDate at construction and its items
+        /// Parent form (NewOnLineProductReturnTransfer, or OnLineProductReturnTransfer through
+        /// OnLineRetreatType): supplies productId, typeF and postingDate at construction and its items
         /// list at confirm time; btnConfirm dereferences it, so only the parameterised constructor
         /// gives a working confirm.
         /// </summary>
-        NewOnLineProductReturnTransfer ffrm;
+        dynamic ffrm;
         /// <summary>
         /// Outputs read by the caller after DialogResult.OK: the focused type row and, when the
         /// reason grid had rows, the focused reason row.
@@ -81,7 +82,7 @@ namespace Transfer
         /// Copies the parent's values before InitializeComponent, so they are already in place when
         /// the Load handler requests return types.
         /// </summary>
-        public NewOnLineRetreatType(NewOnLineProductReturnTransfer productReturnTransfer)
+        public NewOnLineRetreatType(Form productReturnTransfer)
         {
             ffrm = productReturnTransfer;
             productId = ffrm.productId;

@@ -18,6 +18,8 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
+// The older screen opens the same type and reason dialog as the new one.
+using OnLineRetreatType = Transfer.NewOnLineRetreatType;
 
 namespace Transfer
 {
