@@ -29,6 +29,10 @@ namespace PosHost
         {
             // F001 and its catalogue FC001 are the factory seeded in the back-end stand-in.
             { "return", new Screen { Title = "门店退货申请", Make = host => new NewOnLineProductReturnTransfer(new OnLinePorductReturnGoodsConfig { partyId = "F001", prodCatalogId = "FC001" }) } },
+            { "residue", new Screen { Title = "门店残渣报损", Make = host => new NewOnLineProductStockTransfer(host) } },
+            // The older versions of the residue and return screens.
+            { "residue-old", new Screen { Title = "门店残渣报损(旧)", Make = host => new OnLineProductStockTransfer(host) } },
+            { "return-old", new Screen { Title = "门店退货申请(旧)", Make = host => new OnLineProductReturnTransfer(new OnLinePorductReturnGoodsConfig { partyId = "F001", prodCatalogId = "FC001" }) } },
         };
 
         [STAThread]
