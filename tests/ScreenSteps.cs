@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
@@ -45,35 +44,37 @@ namespace tests
             ui.Answer<GetWeightWin>("确认");
         }
 
-        /// <summary>
-        /// Types <paramref name="code"/> with the screen's digit buttons btn_0..btn_9. They send
-        /// keystrokes (SendKeys) to the active window, which the window manager names in the root
-        /// window's _NET_ACTIVE_WINDOW; Xvfb runs none, so that is set first as a window manager would.
-        /// </summary>
+        /// <summary>Types <paramref name="code"/> with the screen's digit buttons btn_0..btn_9.</summary>
         public static void Type(this ScreenDriver ui, Control screen, string code)
         {
-            IntPtr window = ui.Invoke(() => screen.Handle);
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
-            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
-            XCloseDisplay(display);
             foreach (char key in code) ui.Click(ui.Find<Control>(screen, "btn_" + key));
         }
-
-        [DllImport("libX11")]
-        private static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11")]
-        private static extern IntPtr XDefaultRootWindow(IntPtr display);
-        [DllImport("libX11")]
-        private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
-        [DllImport("libX11")]
-        private static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int count);
-        [DllImport("libX11")]
-        private static extern int XCloseDisplay(IntPtr display);
 
         /// <summary>The product button of <paramref name="productId"/> on the screen's button panel.</summary>
         public static Control ProductButton(this ScreenDriver ui, Control screen, string productId)
         {
             return ui.Invoke(() => ui.Find<ProBtnPanModel>(screen, "proBtnPan1").btnList.First(b => b.proId == productId));
+        }
+
+        /// <summary>What the older screens' buttons <paramref name="prefix"/>1..<paramref name="count"/> stand for (their Tag: a category or product id, "" when empty).</summary>
+        public static string[] Tags(this ScreenDriver ui, Control screen, string prefix, int count)
+        {
+            return Enumerable.Range(1, count).Select(i => ui.Invoke(() => Convert.ToString(ui.Find<Control>(screen, prefix + i).Tag))).ToArray();
+        }
+
+        /// <summary>The product button btnProduct_N of an older screen that stands for <paramref name="productId"/>.</summary>
+        public static Control TaggedProduct(this ScreenDriver ui, Control screen, string productId)
+        {
+            return Enumerable.Range(1, 23).Select(i => ui.Find<Control>(screen, "btnProduct_" + i)).First(b => ui.Invoke(() => Equals(b.Tag, productId)));
+        }
+
+        /// <summary>Posts a residue document of today with one line (2002, 4 at 6.50) and returns its id.</summary>
+        public static string PostResidue(this PosFixture pos)
+        {
+            string docId = "BS" + DateTime.Now.Ticks;
+            pos.Post("residue/insert", JObject.Parse("{docId:'" + docId + "',productStoreId:'1001',postingDate:'" + DateTime.Today.ToString("yyyy-MM-dd")
+                + "',docStatus:'0',items:[{productId:'2002',productName:'全麦吐司',price:'6.50',quantity:'4',unit:'OTH_ea'}]}"));
+            return docId;
         }
 
         /// <summary>The back end's JSON reply to a GET of <paramref name="pathAndQuery"/> under /api/system/pos/.</summary>
