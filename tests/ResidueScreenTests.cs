@@ -1,19 +1,20 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Newtonsoft.Json.Linq;
-using PosCommons.Model.DistributeModel;
+using PosCommons.Moudule;
 using PosCommons.UI;
 using Transfer;
 using Xunit;
 
 namespace tests
 {
-    /// <summary>The jobs of the residue (loss report) screens, started as the host example starts them.</summary>
+    /// <summary>
+    /// The jobs of the residue (loss report) screens, the new one (NewOnLineProductStockTransfer) and
+    /// the older one (OnLineProductStockTransfer), opened as the host example opens them.
+    /// </summary>
     [Collection("pos")]
     public class ResidueScreenTests : IDisposable
     {
@@ -37,53 +38,136 @@ namespace tests
             return ui.Form<T>();
         }
 
-        private void Click(Control root, string name)
-        {
-            ui.Click(ui.Find<Control>(root, name));
-        }
-
-        /// <summary>The product ids shown on the first <paramref name="count"/> product buttons ("" for an empty one).</summary>
-        private string[] Products(Control root, int count)
-        {
-            return ui.Invoke(() => ui.Find<ProBtnPanModel>(root, "proBtnPan1").btnList.Take(count).Select(b => b.Text.Split('\n').Last()).ToArray());
-        }
-
-        private string[] Texts(Control root, params string[] names)
-        {
-            return names.Select(n => ui.Invoke(() => ui.Find<Control>(root, n).Text)).ToArray();
-        }
-
-        private string[] Lines(GridView view, string field)
-        {
-            return ui.Invoke(() => Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray());
-        }
-
         private NewOnLineProductStockTransfer OpenNew()
         {
             return Open<NewOnLineProductStockTransfer>("residue");
         }
 
-        /// <summary>Adds 2001 (counted, 3), then 2030 (weighed, 0.850) of the 散称 category by their buttons.</summary>
-        private void AddCountedAndWeighed(Control screen)
+        private OnLineProductStockTransfer OpenOld()
         {
-            ui.Click(ui.ProductButton(screen, "2001"));
+            return Open<OnLineProductStockTransfer>("residue-old");
+        }
+
+        private void Click(Control root, string name)
+        {
+            ui.Click(ui.Find<Control>(root, name));
+        }
+
+        private string[] Texts(Control root, string prefix, int count)
+        {
+            return Enumerable.Range(1, count).Select(i => ui.Invoke(() => ui.Find<Control>(root, prefix + i).Text)).ToArray();
+        }
+
+        /// <summary>The product ids shown on the new screen's first <paramref name="count"/> product buttons ("" for an empty one).</summary>
+        private string[] Products(Control root, int count)
+        {
+            return ui.Invoke(() => ui.Find<ProBtnPanModel>(root, "proBtnPan1").btnList.Take(count).Select(b => b.Text.Split('\n').Last()).ToArray());
+        }
+
+        /// <summary>Adds a line of 1 of each product by its button; returns the lines.</summary>
+        private GridView AddLines(Control screen, params string[] productIds)
+        {
+            foreach (string id in productIds)
+            {
+                ui.Click(ui.Product(screen, id));
+                ui.Count("1");
+            }
+            return ui.View(screen, "gcData");
+        }
+
+        /// <summary>
+        /// Adds 2001 by its button (counted, 3), 2030 of the 散称 category by its button (weighed,
+        /// 0.850) and 2003 on the keypad (counted, 2); each line is of the residue type. Returns the lines.
+        /// </summary>
+        private GridView AddByButtonAndKeypad(Control screen, string weighedCategory)
+        {
+            ui.Click(ui.Product(screen, "2001"));
             ui.Count("3");
-            Click(screen, "Category3");
-            ui.Click(ui.ProductButton(screen, "2030"));
+            Click(screen, weighedCategory);
+            ui.Click(ui.Product(screen, "2030"));
             ui.Weigh("0.850");
+            Click(screen, "btnQuickInput");
+            ui.Type(screen, "2003");
+            Control code = ui.Find<Control>(screen, "txtProductId");
+            ui.Wait(() => code.Text == "2003", "the code typed");
+            Click(screen, "btnOK");
+            ui.Count("2");
+            GridView lines = ui.View(screen, "gcData");
+            Assert.Equal(new[] { "2001:3", "2030:0.850", "2003:2" }, ui.Column(lines, "PRODUCT_ID", "QUANTITY"));
+            Assert.All(ui.Column(lines, "FAULT_TYPE_ID", "FAULT_TYPE_MEMO"), t => Assert.Equal("10005:残渣退货", t));
+            return lines;
+        }
+
+        /// <summary>
+        /// With 8 lines (the last focused), the grid touched, 明细上翻 twice and 明细下翻 once focus the
+        /// rows <paramref name="focusedAfterUpUpDown"/>; then <paramref name="deleteFocused"/> deletes
+        /// the focused line (2007) once confirmed, and 删除单据 the whole document.
+        /// </summary>
+        private void EditLines(Control screen, int[] focusedAfterUpUpDown, Action<GridView> deleteFocused)
+        {
+            GridView lines = AddLines(screen, "2001", "2002", "2003", "2004", "2005", "2006", "2007", "2008");
+            ui.Tap(ui.Find<Control>(screen, "gcData"));
+            string[] pages = { "btnDataUP", "btnDataUP", "btnDataDown" };
+            for (int i = 0; i < pages.Length; i++)
+            {
+                Click(screen, pages[i]);
+                Assert.Equal(focusedAfterUpUpDown[i], ui.Invoke(() => lines.FocusedRowHandle));
+            }
+            deleteFocused(lines);
+            Assert.Contains("您确认要删除[2007]吗?", ui.Answer<NewMessageDialog>("确定"));
+            Assert.Equal(new[] { "2001", "2002", "2003", "2004", "2005", "2006", "2008" }, ui.Column(lines, "PRODUCT_ID"));
+            Click(screen, "btnDeleteAll");
+            ui.Answer<NewMessageDialog>("确定");
+            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+        }
+
+        /// <summary>Saves the lines 2001 and 2002: the back end holds the new report with them, its ticket is printed, the grid is empty.</summary>
+        private void Save(Control screen)
+        {
+            GridView lines = AddLines(screen, "2001", "2002");
+            string[] before = pos.TodaysDocuments("residue");
+            int printed = ScreenSteps.Tickets().Length;
+            Click(screen, "btnComplete");
+            ui.Form<TipsDialog>("残渣报损，添加成功！");
+            string docId = pos.TodaysDocuments("residue").Except(before).Single();
+            Assert.Equal(new[] { "2001:1", "2002:1" }, pos.Get("residue/selectItems?docId=" + docId)["data"].Select(l => l["productId"] + ":" + l["quantity"]));
+            string ticket = File.ReadAllText(ScreenSteps.Tickets().Skip(printed).Single());
+            Assert.Contains("门店残渣报损单", ticket);
+            Assert.Contains("单号：" + docId, ticket);
+            Assert.Contains("牛角包 2001", ticket);
+            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+        }
+
+        /// <summary>Leaves the screen after confirming <paramref name="question"/>; the host window shows again.</summary>
+        private void Leave(Form screen, string button, string question)
+        {
+            Click(screen, button);
+            Assert.Contains(question, ui.Answer<NewMessageDialog>("确定"));
+            ui.Wait(() => screen.IsDisposed, "the screen to close");
+            ui.Form<BaseMainForm>();
+        }
+
+        /// <summary>Focuses the document <paramref name="docId"/> in the header grid of <paramref name="root"/>; returns its lines as "id:quantity:amount:type".</summary>
+        private string[] Focus(Control root, string docId)
+        {
+            GridView headers = ui.View(root, "gcHeaderData");
+            int row = Array.IndexOf(ui.Column(headers, "DOC_ID"), docId);
+            Assert.True(row >= 0, docId + " listed");
+            ui.Invoke(() => headers.FocusedRowHandle = row);
+            return ui.Column(ui.View(root, "gcData"), "PRODUCT_ID", "QUANTITY", "SALES_PRICE", "FAULT_TYPE_MEMO");
         }
 
         [Fact]
         public void NewScreenOpensWithTheStoresCategoriesAndAllItsProducts()
         {
             var screen = OpenNew();
-            Assert.Equal(new[] { "面包", "蛋糕", "散称", "西点", "饮品", "月饼" }, Texts(screen, "Category1", "Category2", "Category3", "Category4", "Category5", "Category6"));
+            Assert.Equal(new[] { "面包", "蛋糕", "散称", "西点", "饮品", "月饼" }, Texts(screen, "Category", 6));
             Assert.Equal(Enumerable.Range(2001, 27).Select(i => i.ToString()), Products(screen, 27));
-            Assert.Equal("牛角包\r\n2001", ui.Invoke(() => ui.ProductButton(screen, "2001").Text));
+            Assert.Equal("牛角包\r\n2001", ui.Invoke(() => ui.Product(screen, "2001").Text));
         }
 
         [Fact]
-        public void NewScreenBrowsesACategoryAndPagesTheProducts()
+        public void NewScreenBrowsesCategoriesAndPagesThemAndTheProducts()
         {
             var screen = OpenNew();
             var pages = ui.Find<ProductUpDownButton>(screen, "upDownButton1");
@@ -94,7 +178,7 @@ namespace tests
             Click(screen, "Category2");
             Assert.Equal(new[] { "2026", "2027", "2028", "2029", "" }, Products(screen, 5));
             ui.Click(ui.Find<ProductUpDownButton2>(screen, "productUpDownButton2").down);
-            Assert.Equal(new[] { "粽子", "礼盒", "", "", "", "" }, Texts(screen, "Category1", "Category2", "Category3", "Category4", "Category5", "Category6"));
+            Assert.Equal(new[] { "粽子", "礼盒", "", "", "", "" }, Texts(screen, "Category", 6));
             Click(screen, "Category1");
             Assert.Equal(new[] { "2033", "" }, Products(screen, 2));
         }
@@ -103,61 +187,22 @@ namespace tests
         public void NewScreenAddsResidueLinesByButtonAndKeypadCountedOrWeighed()
         {
             var screen = OpenNew();
-            AddCountedAndWeighed(screen);
-            Click(screen, "btnQuickInput");
-            ui.Type(screen, "2003");
-            Control code = ui.Find<Control>(screen, "txtProductId");
-            ui.Wait(() => code.Text == "2003", "the code typed");
-            Click(screen, "btnOK");
-            ui.Count("2");
-            GridView lines = ui.View(screen, "gcData");
-            Assert.Equal(new[] { "2001", "2030", "2003" }, Lines(lines, "PRODUCT_ID"));
-            Assert.Equal(new[] { "3", "0.850", "2" }, Lines(lines, "QUANTITY"));
-            Assert.Equal(new[] { "16.50", "30.60000", "15.00" }, Lines(lines, "SALES_PRICE"));
-            Assert.All(Lines(lines, "FAULT_TYPE_MEMO"), m => Assert.Equal("残渣退货", m));
-            Assert.All(Lines(lines, "FAULT_TYPE_ID"), m => Assert.Equal("10005", m));
+            GridView lines = AddByButtonAndKeypad(screen, "Category3");
+            Assert.Equal(new[] { "16.50", "30.60000", "15.00" }, ui.Column(lines, "SALES_PRICE"));
         }
 
         [Fact]
         public void NewScreenDeletesALineOrTheDocumentAndPagesTheLines()
         {
             var screen = OpenNew();
-            for (int i = 0; i < 8; i++)
-            {
-                ui.Click(ui.ProductButton(screen, "200" + (i + 1)));
-                ui.Count("1");
-            }
-            GridView lines = ui.View(screen, "gcData");
-            ui.Tap(ui.Find<Control>(screen, "gcData"));
-            Click(screen, "btnDataUP");
-            Assert.Equal(0, ui.Invoke(() => lines.FocusedRowHandle));
-            Click(screen, "btnDataDown");
-            Assert.Equal(6, ui.Invoke(() => lines.FocusedRowHandle));
-            ui.Do(() => lines.ClickCellButton(6, "删除"));
-            Assert.Contains("您确认要删除[2007]吗?", ui.Answer<NewMessageDialog>("确定"));
-            Assert.Equal(new[] { "2001", "2002", "2003", "2004", "2005", "2006", "2008" }, Lines(lines, "PRODUCT_ID"));
-            Click(screen, "btnDeleteAll");
-            ui.Answer<NewMessageDialog>("确定");
-            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+            EditLines(screen, new[] { 0, 0, 6 }, lines => ui.Do(() => lines.ClickCellButton(lines.FocusedRowHandle, "删除")));
             Assert.Null(screen.items);
         }
 
         [Fact]
         public void NewScreenPostsTheLossReportPrintsItAndClearsTheLines()
         {
-            var screen = OpenNew();
-            AddCountedAndWeighed(screen);
-            string[] before = pos.TodaysDocuments("residue");
-            int printed = ScreenSteps.Tickets().Length;
-            Click(screen, "btnComplete");
-            ui.Form<TipsDialog>("残渣报损，添加成功！");
-            string docId = pos.TodaysDocuments("residue").Except(before).Single();
-            JToken[] posted = pos.Get("residue/selectItems?docId=" + docId)["data"].ToArray();
-            Assert.Equal(new[] { "2001:3", "2030:0.850" }, posted.Select(l => l["productId"] + ":" + l["quantity"]));
-            string ticket = File.ReadAllText(ScreenSteps.Tickets().Skip(printed).Single());
-            Assert.Contains("门店残渣报损单", ticket);
-            Assert.Contains("单号：" + docId, ticket);
-            Assert.Equal(0, ui.Invoke(() => ui.View(screen, "gcData").RowCount));
+            Save(OpenNew());
         }
 
         [Fact]
@@ -167,13 +212,8 @@ namespace tests
             var screen = OpenNew();
             Click(screen, "btnQuery");
             var query = ui.Form<NewOnLineProductStockTransferQuery>();
-            GridView headers = ui.View(query, "gcHeaderData");
-            int row = Array.IndexOf(Lines(headers, "DOC_ID"), docId);
-            Assert.True(row >= 0);
-            ui.Invoke(() => headers.FocusedRowHandle = row);
-            GridView lines = ui.View(query, "gcData");
-            Assert.Equal(new[] { "全麦吐司\r\n2002" }, Lines(lines, "MERGE").Select(m => m.Replace(Environment.NewLine, "\r\n")));
-            Assert.Equal(new[] { "4:26.00:残渣退货" }, Enumerable.Range(0, 1).Select(i => ui.Invoke(() => lines.GetRowCellValue(i, "QUANTITY") + ":" + lines.GetRowCellValue(i, "SALES_PRICE") + ":" + lines.GetRowCellValue(i, "FAULT_TYPE_MEMO"))));
+            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, Focus(query, docId));
+            Assert.Equal(new[] { "全麦吐司" + Environment.NewLine + "2002" }, ui.Column(ui.View(query, "gcData"), "MERGE"));
             Click(query, "btnBackHome");
             ui.Wait(() => query.IsDisposed || !query.Visible, "the query to close");
             Assert.True(ui.Invoke(() => screen.Visible));
@@ -182,40 +222,20 @@ namespace tests
         [Fact]
         public void NewScreenIsLeftForTheHostWindow()
         {
-            var screen = OpenNew();
-            Click(screen, "btnBackHome");
-            Assert.Contains("退出后未完成残渣退货数据将会清空！", ui.Answer<NewMessageDialog>("确定"));
-            ui.Wait(() => screen.IsDisposed, "the screen to close");
-            ui.Form<PosCommons.Moudule.BaseMainForm>();
-        }
-
-        private OnLineProductStockTransfer OpenOld()
-        {
-            return Open<OnLineProductStockTransfer>("residue-old");
-        }
-
-        /// <summary>Opens the older screen's query panel and focuses the document <paramref name="docId"/>; returns its lines.</summary>
-        private GridView QueryOld(OnLineProductStockTransfer screen, string docId)
-        {
-            Click(screen, "btnQuery");
-            GridView headers = ui.View(screen, "gcHeaderData");
-            int row = Array.IndexOf(Lines(headers, "DOC_ID"), docId);
-            Assert.True(row >= 0, docId + " listed");
-            ui.Invoke(() => headers.FocusedRowHandle = row);
-            return ui.View(screen, "gcData");
+            Leave(OpenNew(), "btnBackHome", "退出后未完成残渣退货数据将会清空！");
         }
 
         [Fact]
         public void OldScreenOpensWithThePostingDateCategoriesAndTheFirstCategorysProducts()
         {
             var screen = OpenOld();
-            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Texts(screen, "label2")[0]);
-            Assert.Equal(new[] { "面包", "蛋糕", "散称", "西点", "饮品", "月饼" }, Texts(screen, "btnCatalog_1", "btnCatalog_2", "btnCatalog_3", "btnCatalog_4", "btnCatalog_5", "btnCatalog_6"));
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), ui.Invoke(() => ui.Find<Control>(screen, "label2").Text));
+            Assert.Equal(new[] { "面包", "蛋糕", "散称", "西点", "饮品", "月饼" }, Texts(screen, "btnCatalog_", 6));
             Assert.Equal(Enumerable.Range(2001, 23).Select(i => i.ToString()), ui.Tags(screen, "btnProduct_", 23));
         }
 
         [Fact]
-        public void OldScreenBrowsesACategoryAndPagesTheProducts()
+        public void OldScreenBrowsesCategoriesAndPagesThemAndTheProducts()
         {
             var screen = OpenOld();
             Click(screen, "btnProductDown");
@@ -225,7 +245,7 @@ namespace tests
             Click(screen, "btnCatalog_3");
             Assert.Equal(new[] { "2030", "2031", "2032", "" }, ui.Tags(screen, "btnProduct_", 4));
             Click(screen, "btnCatalogDown");
-            Assert.Equal(new[] { "粽子", "礼盒", "" }, Texts(screen, "btnCatalog_1", "btnCatalog_2", "btnCatalog_3"));
+            Assert.Equal(new[] { "粽子", "礼盒", "" }, Texts(screen, "btnCatalog_", 3));
             Click(screen, "btnCatalog_1");
             Assert.Equal(new[] { "2033", "" }, ui.Tags(screen, "btnProduct_", 2));
         }
@@ -233,66 +253,19 @@ namespace tests
         [Fact]
         public void OldScreenAddsResidueLinesByButtonAndKeypadCountedOrWeighed()
         {
-            var screen = OpenOld();
-            ui.Click(ui.TaggedProduct(screen, "2001"));
-            ui.Count("3");
-            Click(screen, "btnCatalog_3");
-            ui.Click(ui.TaggedProduct(screen, "2030"));
-            ui.Weigh("0.850");
-            Click(screen, "btnQuickInput");
-            ui.Type(screen, "2003");
-            Control code = ui.Find<Control>(screen, "txtProductId");
-            ui.Wait(() => code.Text == "2003", "the code typed");
-            Click(screen, "btnOK");
-            ui.Count("2");
-            GridView lines = ui.View(screen, "gcData");
-            Assert.Equal(new[] { "2001", "2030", "2003" }, Lines(lines, "PRODUCT_ID"));
-            Assert.Equal(new[] { "3", "0.850", "2" }, Lines(lines, "QUANTITY"));
-            Assert.All(Lines(lines, "FAULT_TYPE_MEMO"), m => Assert.Equal("残渣退货", m));
-            Assert.All(Lines(lines, "FAULT_TYPE_ID"), m => Assert.Equal("10005", m));
+            AddByButtonAndKeypad(OpenOld(), "btnCatalog_3");
         }
 
         [Fact]
         public void OldScreenDeletesALineOrTheDocumentAndPagesTheLines()
         {
-            var screen = OpenOld();
-            for (int i = 0; i < 8; i++)
-            {
-                ui.Click(ui.TaggedProduct(screen, "200" + (i + 1)));
-                ui.Count("1");
-            }
-            GridView lines = ui.View(screen, "gcData");
-            ui.Tap(ui.Find<Control>(screen, "gcData"));
-            Click(screen, "btnDataUP");
-            Assert.Equal(6, ui.Invoke(() => lines.FocusedRowHandle));
-            Click(screen, "btnDataUP");
-            Assert.Equal(0, ui.Invoke(() => lines.FocusedRowHandle));
-            Click(screen, "btnDataDown");
-            Assert.Equal(6, ui.Invoke(() => lines.FocusedRowHandle));
-            Click(screen, "btnDeleteProduct");
-            Assert.Contains("您确认要删除[2007]吗?", ui.Answer<NewMessageDialog>("确定"));
-            Assert.Equal(new[] { "2001", "2002", "2003", "2004", "2005", "2006", "2008" }, Lines(lines, "PRODUCT_ID"));
-            Click(screen, "btnDeleteAll");
-            ui.Answer<NewMessageDialog>("确定");
-            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+            EditLines(OpenOld(), new[] { 6, 0, 6 }, lines => Click(lines.GridControl.FindForm(), "btnDeleteProduct"));
         }
 
         [Fact]
         public void OldScreenPostsTheLossReportPrintsItAndClearsTheLines()
         {
-            var screen = OpenOld();
-            ui.Click(ui.TaggedProduct(screen, "2001"));
-            ui.Count("3");
-            string[] before = pos.TodaysDocuments("residue");
-            int printed = ScreenSteps.Tickets().Length;
-            Click(screen, "btnComplete");
-            ui.Form<TipsDialog>("残渣报损，添加成功！");
-            string docId = pos.TodaysDocuments("residue").Except(before).Single();
-            Assert.Equal(new[] { "2001:3" }, pos.Get("residue/selectItems?docId=" + docId)["data"].Select(l => l["productId"] + ":" + l["quantity"]));
-            string ticket = File.ReadAllText(ScreenSteps.Tickets().Skip(printed).Single());
-            Assert.Contains("单号：" + docId, ticket);
-            Assert.Contains("牛角包 2001", ticket);
-            Assert.Equal(0, ui.Invoke(() => ui.View(screen, "gcData").RowCount));
+            Save(OpenOld());
         }
 
         [Fact]
@@ -300,16 +273,15 @@ namespace tests
         {
             string docId = pos.PostResidue();
             var screen = OpenOld();
-            GridView lines = QueryOld(screen, docId);
-            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, Enumerable.Range(0, 1).Select(i => ui.Invoke(() => lines.GetRowCellValue(i, "PRODUCT_ID") + ":" + lines.GetRowCellValue(i, "QUANTITY") + ":" + lines.GetRowCellValue(i, "SALES_PRICE") + ":" + lines.GetRowCellValue(i, "FAULT_TYPE_MEMO"))));
-            GridView headers = ui.View(screen, "gcHeaderData");
-            ui.Invoke(() => ((DevExpress.XtraEditors.DateEdit)ui.Find<Control>(screen, "deStartDate")).EditValue = DateTime.Today.AddDays(-1));
-            ui.Invoke(() => ((DevExpress.XtraEditors.DateEdit)ui.Find<Control>(screen, "deEndDate")).EditValue = DateTime.Today.AddDays(-1));
-            Assert.DoesNotContain(docId, Lines(headers, "DOC_ID"));
+            Click(screen, "btnQuery");
+            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, Focus(screen, docId));
+            ui.Invoke(() => ((DateEdit)ui.Find<Control>(screen, "deStartDate")).EditValue = DateTime.Today.AddDays(-1));
+            ui.Invoke(() => ((DateEdit)ui.Find<Control>(screen, "deEndDate")).EditValue = DateTime.Today.AddDays(-1));
+            Assert.DoesNotContain(docId, ui.Column(ui.View(screen, "gcHeaderData"), "DOC_ID"));
             Click(screen, "btn_order");
             Assert.False(ui.Invoke(() => ui.Find<Control>(screen, "panel_query").Visible));
             Assert.True(ui.Invoke(() => ui.Find<Control>(screen, "panel_product_catalog").Visible));
-            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+            Assert.Equal(0, ui.Invoke(() => ui.View(screen, "gcData").RowCount));
         }
 
         [Fact]
@@ -317,7 +289,8 @@ namespace tests
         {
             string docId = pos.PostResidue();
             var screen = OpenOld();
-            QueryOld(screen, docId);
+            Click(screen, "btnQuery");
+            Focus(screen, docId);
             int printed = ScreenSteps.Tickets().Length;
             Click(screen, "btnDataSave");
             Assert.Contains("确认要重打小票吗?", ui.Answer<NewMessageDialog>("是"));
@@ -329,11 +302,7 @@ namespace tests
         [Fact]
         public void OldScreenIsLeftForTheHostWindow()
         {
-            var screen = OpenOld();
-            Click(screen, "btnBackHome");
-            Assert.Contains("是否退出[门店报损]界面?", ui.Answer<NewMessageDialog>("确定"));
-            ui.Wait(() => screen.IsDisposed, "the screen to close");
-            ui.Form<PosCommons.Moudule.BaseMainForm>();
+            Leave(OpenOld(), "btnBackHome", "是否退出[门店报损]界面?");
         }
     }
 }

@@ -4,14 +4,16 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using PosCommons.UI;
 
 namespace tests
 {
     /// <summary>
-    /// Steps that the screen tests share: answering the quantity and scale windows, typing on a
-    /// screen's keypad, and reading what the back-end stand-in and the printer stand-in hold.
+    /// Steps that the residue and older return screen tests share: answering dialogs, the quantity
+    /// and scale windows, the keypad, the product buttons, the grids, and what the back-end and
+    /// printer stand-ins hold.
     /// </summary>
     public static class ScreenSteps
     {
@@ -50,31 +52,27 @@ namespace tests
             foreach (char key in code) ui.Click(ui.Find<Control>(screen, "btn_" + key));
         }
 
-        /// <summary>The product button of <paramref name="productId"/> on the screen's button panel.</summary>
-        public static Control ProductButton(this ScreenDriver ui, Control screen, string productId)
+        /// <summary>
+        /// The button of <paramref name="productId"/>: on the product button panel of the new screens,
+        /// or among the older screens' btnProduct_1..23, whose Tag is the product id.
+        /// </summary>
+        public static Control Product(this ScreenDriver ui, Control screen, string productId)
         {
-            return ui.Invoke(() => ui.Find<ProBtnPanModel>(screen, "proBtnPan1").btnList.First(b => b.proId == productId));
+            if (ui.Invoke(() => screen.Controls.Find("proBtnPan1", true).Length > 0))
+                return ui.Invoke(() => ui.Find<ProBtnPanModel>(screen, "proBtnPan1").btnList.First(b => b.proId == productId));
+            return Enumerable.Range(1, 23).Select(i => ui.Find<Control>(screen, "btnProduct_" + i)).First(b => ui.Invoke(() => Equals(b.Tag, productId)));
         }
 
-        /// <summary>What the older screens' buttons <paramref name="prefix"/>1..<paramref name="count"/> stand for (their Tag: a category or product id, "" when empty).</summary>
+        /// <summary>What the older screens' buttons <paramref name="prefix"/>1..<paramref name="count"/> stand for (their Tag: a product id, "" when empty).</summary>
         public static string[] Tags(this ScreenDriver ui, Control screen, string prefix, int count)
         {
             return Enumerable.Range(1, count).Select(i => ui.Invoke(() => Convert.ToString(ui.Find<Control>(screen, prefix + i).Tag))).ToArray();
         }
 
-        /// <summary>The product button btnProduct_N of an older screen that stands for <paramref name="productId"/>.</summary>
-        public static Control TaggedProduct(this ScreenDriver ui, Control screen, string productId)
+        /// <summary>The rows of the view, each the values of <paramref name="fields"/> joined by ":".</summary>
+        public static string[] Column(this ScreenDriver ui, GridView view, params string[] fields)
         {
-            return Enumerable.Range(1, 23).Select(i => ui.Find<Control>(screen, "btnProduct_" + i)).First(b => ui.Invoke(() => Equals(b.Tag, productId)));
-        }
-
-        /// <summary>Posts a residue document of today with one line (2002, 4 at 6.50) and returns its id.</summary>
-        public static string PostResidue(this PosFixture pos)
-        {
-            string docId = "BS" + DateTime.Now.Ticks;
-            pos.Post("residue/insert", JObject.Parse("{docId:'" + docId + "',productStoreId:'1001',postingDate:'" + DateTime.Today.ToString("yyyy-MM-dd")
-                + "',docStatus:'0',items:[{productId:'2002',productName:'全麦吐司',price:'6.50',quantity:'4',unit:'OTH_ea'}]}"));
-            return docId;
+            return ui.Invoke(() => Enumerable.Range(0, view.RowCount).Select(r => string.Join(":", fields.Select(f => Convert.ToString(view.GetRowCellValue(r, f))))).ToArray());
         }
 
         /// <summary>The back end's JSON reply to a GET of <paramref name="pathAndQuery"/> under /api/system/pos/.</summary>
@@ -86,21 +84,24 @@ namespace tests
             }
         }
 
-        /// <summary>Posts <paramref name="body"/> to /api/system/pos/<paramref name="path"/>.</summary>
-        public static JObject Post(this PosFixture pos, string path, JObject body)
-        {
-            using (var web = new WebClient { Encoding = Encoding.UTF8 })
-            {
-                web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                return JObject.Parse(web.UploadString(pos.Url + "/api/system/pos/" + path, body.ToString()));
-            }
-        }
-
         /// <summary>The ids of the documents of store 1001 that <paramref name="collection"/>/select lists for today.</summary>
         public static string[] TodaysDocuments(this PosFixture pos, string collection)
         {
             string range = "productStoreId=1001&startPostingDate=" + DateTime.Today.ToString("yyyy-MM-dd") + "&endPostingDate=" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd");
             return pos.Get(collection + "/select?" + range)["rows"].Select(r => (string)r["docId"]).ToArray();
+        }
+
+        /// <summary>Posts a residue document of today with one line (2002, 4 at 6.50) and returns its id.</summary>
+        public static string PostResidue(this PosFixture pos)
+        {
+            string docId = "BS" + DateTime.Now.Ticks;
+            using (var web = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(pos.Url + "/api/system/pos/residue/insert", "{docId:'" + docId + "',productStoreId:'1001',postingDate:'" + DateTime.Today.ToString("yyyy-MM-dd")
+                    + "',docStatus:'0',items:[{productId:'2002',productName:'全麦吐司',price:'6.50',quantity:'4',unit:'OTH_ea'}]}");
+            }
+            return docId;
         }
 
         /// <summary>The tickets printed so far, oldest first.</summary>
