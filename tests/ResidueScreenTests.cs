@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using PosCommons.Moudule;
 using PosCommons.UI;
 using Transfer;
 using Xunit;
@@ -138,24 +137,11 @@ namespace tests
             Assert.Equal(0, ui.Invoke(() => lines.RowCount));
         }
 
-        /// <summary>Leaves the screen after confirming <paramref name="question"/>; the host window shows again.</summary>
-        private void Leave(Form screen, string button, string question)
-        {
-            Click(screen, button);
-            Assert.Contains(question, ui.Answer<NewMessageDialog>("确定"));
-            ui.Wait(() => screen.IsDisposed, "the screen to close");
-            ui.Form<BaseMainForm>();
-        }
+        /// <summary>The fields of a residue line that the tests compare.</summary>
+        private static readonly string[] ResidueLine = { "PRODUCT_ID", "QUANTITY", "SALES_PRICE", "FAULT_TYPE_MEMO" };
 
-        /// <summary>Focuses the document <paramref name="docId"/> in the header grid of <paramref name="root"/>; returns its lines as "id:quantity:amount:type".</summary>
-        private string[] Focus(Control root, string docId)
-        {
-            GridView headers = ui.View(root, "gcHeaderData");
-            int row = Array.IndexOf(ui.Column(headers, "DOC_ID"), docId);
-            Assert.True(row >= 0, docId + " listed");
-            ui.Invoke(() => headers.FocusedRowHandle = row);
-            return ui.Column(ui.View(root, "gcData"), "PRODUCT_ID", "QUANTITY", "SALES_PRICE", "FAULT_TYPE_MEMO");
-        }
+        /// <summary>The line of the residue documents that the tests post.</summary>
+        private const string Residue = "{productId:'2002',productName:'全麦吐司',price:'6.50',quantity:'4',unit:'OTH_ea'}";
 
         [Fact]
         public void NewScreenOpensWithTheStoresCategoriesAndAllItsProducts()
@@ -208,11 +194,11 @@ namespace tests
         [Fact]
         public void NewScreenQueryListsTheDaysReportsWithTheFocusedOnesLines()
         {
-            string docId = pos.PostResidue();
+            string docId = pos.PostDocument("residue", Residue);
             var screen = OpenNew();
             Click(screen, "btnQuery");
             var query = ui.Form<NewOnLineProductStockTransferQuery>();
-            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, Focus(query, docId));
+            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, ui.FocusDocument(query, docId, ResidueLine));
             Assert.Equal(new[] { "全麦吐司" + Environment.NewLine + "2002" }, ui.Column(ui.View(query, "gcData"), "MERGE"));
             Click(query, "btnBackHome");
             ui.Wait(() => query.IsDisposed || !query.Visible, "the query to close");
@@ -222,32 +208,22 @@ namespace tests
         [Fact]
         public void NewScreenIsLeftForTheHostWindow()
         {
-            Leave(OpenNew(), "btnBackHome", "退出后未完成残渣退货数据将会清空！");
+            var screen = OpenNew();
+            ui.Leave(screen, "btnBackHome", "退出后未完成残渣退货数据将会清空！");
         }
 
         [Fact]
         public void OldScreenOpensWithThePostingDateCategoriesAndTheFirstCategorysProducts()
         {
             var screen = OpenOld();
-            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), ui.Invoke(() => ui.Find<Control>(screen, "label2").Text));
-            Assert.Equal(new[] { "面包", "蛋糕", "散称", "西点", "饮品", "月饼" }, Texts(screen, "btnCatalog_", 6));
-            Assert.Equal(Enumerable.Range(2001, 23).Select(i => i.ToString()), ui.Tags(screen, "btnProduct_", 23));
+            ui.OlderScreenOpened(screen);
         }
 
         [Fact]
         public void OldScreenBrowsesCategoriesAndPagesThemAndTheProducts()
         {
             var screen = OpenOld();
-            Click(screen, "btnProductDown");
-            Assert.Equal(new[] { "2024", "2025", "" }, ui.Tags(screen, "btnProduct_", 3));
-            Click(screen, "btnProductUp");
-            Assert.Equal(new[] { "2001" }, ui.Tags(screen, "btnProduct_", 1));
-            Click(screen, "btnCatalog_3");
-            Assert.Equal(new[] { "2030", "2031", "2032", "" }, ui.Tags(screen, "btnProduct_", 4));
-            Click(screen, "btnCatalogDown");
-            Assert.Equal(new[] { "粽子", "礼盒", "" }, Texts(screen, "btnCatalog_", 3));
-            Click(screen, "btnCatalog_1");
-            Assert.Equal(new[] { "2033", "" }, ui.Tags(screen, "btnProduct_", 2));
+            ui.OlderScreenBrowsed(screen);
         }
 
         [Fact]
@@ -271,10 +247,10 @@ namespace tests
         [Fact]
         public void OldScreenQueryPanelListsTheRangesReportsWithTheFocusedOnesLinesAndGoesBackToEntry()
         {
-            string docId = pos.PostResidue();
+            string docId = pos.PostDocument("residue", Residue);
             var screen = OpenOld();
             Click(screen, "btnQuery");
-            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, Focus(screen, docId));
+            Assert.Equal(new[] { "2002:4:26.00:残渣退货" }, ui.FocusDocument(screen, docId, ResidueLine));
             ui.Invoke(() => ((DateEdit)ui.Find<Control>(screen, "deStartDate")).EditValue = DateTime.Today.AddDays(-1));
             ui.Invoke(() => ((DateEdit)ui.Find<Control>(screen, "deEndDate")).EditValue = DateTime.Today.AddDays(-1));
             Assert.DoesNotContain(docId, ui.Column(ui.View(screen, "gcHeaderData"), "DOC_ID"));
@@ -287,10 +263,10 @@ namespace tests
         [Fact]
         public void OldScreenReprintsTheFocusedReport()
         {
-            string docId = pos.PostResidue();
+            string docId = pos.PostDocument("residue", Residue);
             var screen = OpenOld();
             Click(screen, "btnQuery");
-            Focus(screen, docId);
+            ui.FocusDocument(screen, docId, ResidueLine);
             int printed = ScreenSteps.Tickets().Length;
             Click(screen, "btnDataSave");
             Assert.Contains("确认要重打小票吗?", ui.Answer<NewMessageDialog>("是"));
@@ -302,7 +278,8 @@ namespace tests
         [Fact]
         public void OldScreenIsLeftForTheHostWindow()
         {
-            Leave(OpenOld(), "btnBackHome", "是否退出[门店报损]界面?");
+            var screen = OpenOld();
+            ui.Leave(screen, "btnBackHome", "是否退出[门店报损]界面?");
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using PosCommons.UI;
+using Xunit;
 
 namespace tests
 {
@@ -69,10 +70,56 @@ namespace tests
             return Enumerable.Range(1, count).Select(i => ui.Invoke(() => Convert.ToString(ui.Find<Control>(screen, prefix + i).Tag))).ToArray();
         }
 
+        /// <summary>
+        /// An older screen (residue or return) has opened: the posting date (today, a new store's
+        /// first), the store's first six categories and the first 23 products of the first one.
+        /// </summary>
+        public static void OlderScreenOpened(this ScreenDriver ui, Control screen)
+        {
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), ui.Invoke(() => ui.Find<Control>(screen, "label2").Text));
+            Assert.Equal(new[] { "面包", "蛋糕", "散称", "西点", "饮品", "月饼" }, Enumerable.Range(1, 6).Select(i => ui.Invoke(() => ui.Find<Control>(screen, "btnCatalog_" + i).Text)));
+            Assert.Equal(Enumerable.Range(2001, 23).Select(i => i.ToString()), ui.Tags(screen, "btnProduct_", 23));
+        }
+
+        /// <summary>An older screen pages the products, shows a category's products and pages the categories.</summary>
+        public static void OlderScreenBrowsed(this ScreenDriver ui, Control screen)
+        {
+            Action<string> click = name => ui.Click(ui.Find<Control>(screen, name));
+            click("btnProductDown");
+            Assert.Equal(new[] { "2024", "2025", "" }, ui.Tags(screen, "btnProduct_", 3));
+            click("btnProductUp");
+            Assert.Equal(new[] { "2001" }, ui.Tags(screen, "btnProduct_", 1));
+            click("btnCatalog_3");
+            Assert.Equal(new[] { "2030", "2031", "2032", "" }, ui.Tags(screen, "btnProduct_", 4));
+            click("btnCatalogDown");
+            Assert.Equal(new[] { "粽子", "礼盒", "" }, Enumerable.Range(1, 3).Select(i => ui.Invoke(() => ui.Find<Control>(screen, "btnCatalog_" + i).Text)));
+            click("btnCatalog_1");
+            Assert.Equal(new[] { "2033", "" }, ui.Tags(screen, "btnProduct_", 2));
+        }
+
+        /// <summary>Leaves the screen by <paramref name="button"/> after confirming <paramref name="question"/>; the host window shows again.</summary>
+        public static void Leave(this ScreenDriver ui, Form screen, string button, string question)
+        {
+            ui.Click(ui.Find<Control>(screen, button));
+            Assert.Contains(question, ui.Answer<NewMessageDialog>("确定"));
+            ui.Wait(() => screen.IsDisposed, "the screen to close");
+            ui.Form<PosCommons.Moudule.BaseMainForm>();
+        }
+
         /// <summary>The rows of the view, each the values of <paramref name="fields"/> joined by ":".</summary>
         public static string[] Column(this ScreenDriver ui, GridView view, params string[] fields)
         {
             return ui.Invoke(() => Enumerable.Range(0, view.RowCount).Select(r => string.Join(":", fields.Select(f => Convert.ToString(view.GetRowCellValue(r, f))))).ToArray());
+        }
+
+        /// <summary>Focuses the document <paramref name="docId"/> in the header grid gcHeaderData of <paramref name="root"/>; returns its lines (the grid gcData).</summary>
+        public static string[] FocusDocument(this ScreenDriver ui, Control root, string docId, params string[] fields)
+        {
+            GridView headers = ui.View(root, "gcHeaderData");
+            int row = Array.IndexOf(ui.Column(headers, "DOC_ID"), docId);
+            Assert.True(row >= 0, docId + " listed");
+            ui.Invoke(() => headers.FocusedRowHandle = row);
+            return ui.Column(ui.View(root, "gcData"), fields);
         }
 
         /// <summary>The back end's JSON reply to a GET of <paramref name="pathAndQuery"/> under /api/system/pos/.</summary>
@@ -91,15 +138,15 @@ namespace tests
             return pos.Get(collection + "/select?" + range)["rows"].Select(r => (string)r["docId"]).ToArray();
         }
 
-        /// <summary>Posts a residue document of today with one line (2002, 4 at 6.50) and returns its id.</summary>
-        public static string PostResidue(this PosFixture pos)
+        /// <summary>Posts a document of today with one line to <paramref name="collection"/>/insert and returns its id.</summary>
+        public static string PostDocument(this PosFixture pos, string collection, string line)
         {
-            string docId = "BS" + DateTime.Now.Ticks;
+            string docId = "T" + DateTime.Now.Ticks;
             using (var web = new WebClient { Encoding = Encoding.UTF8 })
             {
                 web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                web.UploadString(pos.Url + "/api/system/pos/residue/insert", "{docId:'" + docId + "',productStoreId:'1001',postingDate:'" + DateTime.Today.ToString("yyyy-MM-dd")
-                    + "',docStatus:'0',items:[{productId:'2002',productName:'全麦吐司',price:'6.50',quantity:'4',unit:'OTH_ea'}]}");
+                web.UploadString(pos.Url + "/api/system/pos/" + collection + "/insert", "{docId:'" + docId + "',productStoreId:'1001',productStoreIdTo:'F001',postingDate:'"
+                    + DateTime.Today.ToString("yyyy-MM-dd") + "',docStatus:'0',printNum:'1',items:[" + line + "]}");
             }
             return docId;
         }
