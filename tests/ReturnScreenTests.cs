@@ -64,11 +64,6 @@ namespace tests
             return Enumerable.Range(1, 6).Select(i => ui.Text(ui.Find<Control>(screen, "Category" + i))).ToArray();
         }
 
-        private string[] Column(GridView view, string field)
-        {
-            return ui.Invoke(() => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, field))).ToArray());
-        }
-
         /// <summary>Waits for the tip showing <paramref name="text"/> and closes it, as a person does.</summary>
         private void Tip(string text)
         {
@@ -83,8 +78,7 @@ namespace tests
             ui.Click(ui.Invoke(() => ui.Find<ProBtnPanModel>(screen, "proBtnPan1").btnList.First(b => b.proId == productId)));
             ui.Press<NewOnLineRetreatType>("确定");
             ui.Press<NewMessageDialog>("是");
-            foreach (char digit in quantity) ui.Press<ConfirmNum>(digit.ToString());
-            ui.Press<ConfirmNum>("确认");
+            ui.Count(quantity);
             ui.Wait(() => lines.RowCount == rows + 1, "the line of " + productId);
         }
 
@@ -101,12 +95,6 @@ namespace tests
         private static void Post(string path, string json)
         {
             Assert.Equal("0", (string)JObject.Parse(RestClient.prodductPost(ConfigUrl + path, json))["code"]);
-        }
-
-        private static string[] Tickets()
-        {
-            string folder = ScreenDriver.FilePath("PrinterFolder");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
         }
 
         [Fact]
@@ -152,10 +140,10 @@ namespace tests
             ui.Click(ProductButton(0));
             var dialog = ui.Form<NewOnLineRetreatType>();
             GridView types = ui.View(dialog, "gcData"), reasons = ui.View(dialog, "gridControl1");
-            Assert.Equal(new[] { "10001", "10002", "10003" }, Column(types, "FAULT_TYPE_ID"));
-            Assert.Equal(new[] { "ZL01", "ZL02", "ZL03" }, Column(reasons, "FX_CODE"));
+            Assert.Equal(new[] { "10001", "10002", "10003" }, ui.Column(types, "FAULT_TYPE_ID"));
+            Assert.Equal(new[] { "ZL01", "ZL02", "ZL03" }, ui.Column(reasons, "FX_CODE"));
             Click("btnDown", dialog);
-            Assert.Equal(new[] { "BZ01", "BZ02" }, Column(reasons, "FX_CODE"));
+            Assert.Equal(new[] { "BZ01", "BZ02" }, ui.Column(reasons, "FX_CODE"));
             ui.Press<NewOnLineRetreatType>("确定");
             Tip("已申请退货【1】，同一商品不允许多次退货");
             Click("btnUp", dialog);
@@ -163,31 +151,27 @@ namespace tests
             Assert.Equal(2, ui.Invoke(() => reasons.FocusedRowHandle));
             ui.Press<NewOnLineRetreatType>("确定");
             Assert.Contains("退货原因：【口感异常】", ui.Press<NewMessageDialog>("是"));
-            ui.Press<ConfirmNum>("3");
-            ui.Press<ConfirmNum>("确认");
+            ui.Count("3");
             ui.Wait(() => lines.RowCount == 1, "the counted line");
-            Assert.Equal(new[] { "3" }, Column(lines, "QUANTITY"));
-            Assert.Equal(new[] { "16.50" }, Column(lines, "SALES_PRICE"));
-            Assert.Equal(new[] { "质量问题" + Environment.NewLine + "口感异常" }, Column(lines, "REASON_MERGE"));
+            Assert.Equal(new[] { "3" }, ui.Column(lines, "QUANTITY"));
+            Assert.Equal(new[] { "16.50" }, ui.Column(lines, "SALES_PRICE"));
+            Assert.Equal(new[] { "质量问题" + Environment.NewLine + "口感异常" }, ui.Column(lines, "REASON_MERGE"));
 
             ui.Click(ProductButton(0));
             Tip("已存在该退货商品");
 
             ui.Click(ProductButton(1));
             ui.Press<NewOnLineRetreatType>("返回");
-            ScreenDriver.Scale("0.850 stable");
             ui.Click(ProductButton(25));
             // Only the document's type is offered for the next product.
-            Assert.Equal(new[] { "质量问题" }, Column(ui.View(ui.Form<NewOnLineRetreatType>(), "gcData"), "MEMO"));
+            Assert.Equal(new[] { "质量问题" }, ui.Column(ui.View(ui.Form<NewOnLineRetreatType>(), "gcData"), "MEMO"));
             ui.Press<NewOnLineRetreatType>("确定");
             ui.Press<NewMessageDialog>("是");
-            var scale = ui.Form<GetWeightWin>();
-            ui.Wait(() => scale.label4.Text == "0.850", "the scale's reading");
-            ui.Press<GetWeightWin>("确认");
+            ui.Weigh("0.850");
             ui.Wait(() => lines.RowCount == 2, "the weighed line");
-            Assert.Equal(new[] { "2001", "2030" }, Column(lines, "PRODUCT_ID"));
-            Assert.Equal("0.850", Column(lines, "QUANTITY")[1]);
-            Assert.Equal("30.60000", Column(lines, "SALES_PRICE")[1]);
+            Assert.Equal(new[] { "2001", "2030" }, ui.Column(lines, "PRODUCT_ID"));
+            Assert.Equal("0.850", ui.Column(lines, "QUANTITY")[1]);
+            Assert.Equal("30.60000", ui.Column(lines, "SALES_PRICE")[1]);
         }
 
         [Fact]
@@ -205,8 +189,7 @@ namespace tests
             ui.Invoke(() => ui.View(dialog, "gcData").FocusedRowHandle = 1);
             ui.Press<NewOnLineRetreatType>("确定");
             Assert.Contains("退货类型：【临期退货】", ui.Press<NewMessageDialog>("是"));
-            ui.Press<ConfirmNum>("2");
-            ui.Press<ConfirmNum>("确认");
+            ui.Count("2");
             ui.Wait(() => lines.RowCount == 1, "the line");
             Assert.Equal(new[] { "2002 2 13.00 10002" }, ui.Invoke(() => screen.items.Select(i => i.PRODUCT_ID + " " + i.QUANTITY + " " + i.SALES_PRICE + " " + i.FAULT_TYPE_ID).ToArray()));
             Assert.Equal("", ui.Text(ui.Find<TextBox>(screen, "txtProductId")));
@@ -247,7 +230,7 @@ namespace tests
             ui.Do(() => lines.ClickCellButton(2, "删除"));
             Assert.Contains("[2005]", ui.Press<NewMessageDialog>("确定"));
             ui.Wait(() => lines.RowCount == 6, "the line to go");
-            Assert.DoesNotContain("2005", Column(lines, "PRODUCT_ID"));
+            Assert.DoesNotContain("2005", ui.Column(lines, "PRODUCT_ID"));
 
             Click("btnDeleteAll");
             ui.Press<NewMessageDialog>("确定");
@@ -264,21 +247,21 @@ namespace tests
             UserLoginModel.PRODUCT_STORE_ID = "1001";
             Assert.Equal(1, ui.Invoke(() => lines.RowCount));
 
-            int tickets = Tickets().Length;
+            int tickets = ScreenSteps.Tickets().Length;
             Click("btnComplete");
             string docId = Regex.Match(ui.Press<NewMessageDialog>("确定"), "TH[0-9]+").Value;
             // Posted, waiting for its photo: the QR code comes before the ticket.
             ui.Form<QRMessageDialog>();
             JToken doc = Get("select?productStoreId=1001&startPostingDate=2026-03-02 00:00:00&endPostingDate=2026-03-03 00:00:00")["rows"].Single(d => (string)d["docId"] == docId);
             Assert.Equal("0", (string)doc["docStatus"]);
-            Assert.Equal(tickets, Tickets().Length);
+            Assert.Equal(tickets, ScreenSteps.Tickets().Length);
             Assert.Contains("上传退货照片", ui.Press<QRMessageDialog>("确定"));
             Tip("添加成功");
             Assert.Equal(0, ui.Invoke(() => lines.RowCount));
             JToken line = Get("selectItems?docId=" + docId)["data"].Single();
             Assert.Equal("2010 2 1001WH F001R", line["productId"] + " " + line["quantity"] + " " + line["facilityId"] + " " + line["facilityIdTo"]);
-            Assert.Equal(tickets + 1, Tickets().Length);
-            string ticket = File.ReadAllText(Tickets().Max());
+            Assert.Equal(tickets + 1, ScreenSteps.Tickets().Length);
+            string ticket = File.ReadAllText(ScreenSteps.Tickets().Max());
             Assert.Contains(docId, ticket);
             Assert.Contains("火腿面包 2010", ticket);
         }
@@ -292,7 +275,7 @@ namespace tests
 
         private int Row(GridView view, string docId)
         {
-            return Array.IndexOf(Column(view, "DOC_ID"), docId);
+            return Array.IndexOf(ui.Column(view, "DOC_ID"), docId);
         }
 
         [Fact]
@@ -306,7 +289,7 @@ namespace tests
             GridView docs = ui.View(query, "gcHeaderData"), items = ui.View(query, "gcData");
             foreach (string date in new[] { "deStartDate", "deEndDate" }) ui.Do(() => ui.Find<DateEdit>(query, date).Text = "2025-06-01");
             ui.Wait(() => docs.RowCount == 9, "the documents of 2025-06-01");
-            Assert.Equal(new[] { "TQ01", "TQ02", "TQ03", "TQ04", "TQ05", "TQ06", "TQ07", "TQ08", "TQ09" }, Column(docs, "DOC_ID").OrderBy(d => d));
+            Assert.Equal(new[] { "TQ01", "TQ02", "TQ03", "TQ04", "TQ05", "TQ06", "TQ07", "TQ08", "TQ09" }, ui.Column(docs, "DOC_ID").OrderBy(d => d));
 
             ui.Tap(ui.Find<Control>(query, "gcHeaderData"));
             ui.Invoke(() => docs.FocusedRowHandle = Row(docs, "TQ01"));
@@ -318,15 +301,15 @@ namespace tests
             ui.Invoke(() => docs.FocusedRowHandle = 0);
             Click("btnDataDown", query);
             Assert.Equal(8, ui.Invoke(() => docs.FocusedRowHandle));
-            Assert.Equal(Column(docs, "DOC_ID")[8], Column(items, "DOC_ID").Single());
+            Assert.Equal(ui.Column(docs, "DOC_ID")[8], ui.Column(items, "DOC_ID").Single());
             Click("btnDataUP", query);
             Assert.Equal(0, ui.Invoke(() => docs.FocusedRowHandle));
 
-            int tickets = Tickets().Length;
+            int tickets = ScreenSteps.Tickets().Length;
             ui.Do(() => docs.ClickCellButton(Row(docs, "TQ01"), "提交"));
             Assert.Contains("上传退货照片", ui.Press<QRMessageDialog>("确定"));
-            ui.Wait(() => Tickets().Length == tickets + 1, "the ticket of TQ01");
-            Assert.Contains("打印次数：2", File.ReadAllText(Tickets().Max()));
+            ui.Wait(() => ScreenSteps.Tickets().Length == tickets + 1, "the ticket of TQ01");
+            Assert.Contains("打印次数：2", File.ReadAllText(ScreenSteps.Tickets().Max()));
             ui.Do(() => docs.ClickCellButton(Row(docs, "TQ02"), "提交"));
             Assert.Contains("退货单据不允许多次上传", ui.Press<NewMessageDialog>("确定"));
 
@@ -335,14 +318,14 @@ namespace tests
             Assert.Equal(480, ui.Invoke(() => photo.Controls.OfType<PictureBox>().Single().Image.Width));
             ui.Press<ImageSee>("关闭");
             ui.Invoke(() => docs.FocusedRowHandle = Row(docs, "TQ03"));
-            ui.Wait(() => items.RowCount == 1 && Column(items, "DOC_ID")[0] == "TQ03", "the line of TQ03");
+            ui.Wait(() => items.RowCount == 1 && ui.Column(items, "DOC_ID")[0] == "TQ03", "the line of TQ03");
             ui.Do(() => items.ClickCellButton(0, "查看图片"));
             Assert.Contains("暂无图片", ui.Press<NewMessageDialog>("确定"));
 
             ui.Do(() => docs.ClickCellButton(Row(docs, "TQ01"), "打印"));
             Assert.Contains("确认要重打小票吗", ui.Press<NewMessageDialog>("确定"));
-            ui.Wait(() => Tickets().Length == tickets + 2, "the reprint of TQ01");
-            Assert.Contains("打印次数：3", File.ReadAllText(Tickets().Max()));
+            ui.Wait(() => ScreenSteps.Tickets().Length == tickets + 2, "the reprint of TQ01");
+            Assert.Contains("打印次数：3", File.ReadAllText(ScreenSteps.Tickets().Max()));
 
             Click("btnBackHome", query);
             ui.Wait(() => !query.Visible, "the query to close");
