@@ -39,7 +39,8 @@ namespace PosCommons.UI
                 dialog.Close();
             }
             dialog = new TipsDialog(title, msg);
-            dialog.Show();
+            // Owned by the window that raised it, so that it stands above that window.
+            dialog.Show(Form.ActiveForm);
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -52,11 +53,23 @@ namespace PosCommons.UI
             }
         }
 
-        protected override void OnFormClosed(FormClosedEventArgs e)
+        /// <summary>Closes the tip; where Close is refused (Mono's, while another window is modal), disposes it.</summary>
+        public new void Close()
         {
-            timer1.Enabled = false;
-            timer1.Dispose();
-            base.OnFormClosed(e);
+            base.Close();
+            if (!IsDisposed)
+            {
+                Dispose();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                timer1.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
