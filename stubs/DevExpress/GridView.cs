@@ -241,6 +241,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (shown.Length > 0)
                 foreach (object row in rows)
                     g.Rows.Add(shown.Select(c => (object)CellText(row, c)).ToArray());
+            // Rows keep RowHeight at least and grow to their text at the cells' font, all lines of a
+            // memo cell included: Mono's DataGridView draws no text taller than its cell.
+            foreach (DataGridViewRow r in g.Rows)
+                r.Height = Math.Max(RowHeight, r.GetPreferredHeight(r.Index, DataGridViewAutoSizeRowMode.AllCells, true));
             syncing = false;
             filled = shown.Length > 0;
 
@@ -319,7 +323,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             List<EditorButton> buttons = CellButtons(Grid.Columns[e.ColumnIndex]);
-            if (buttons.Count == 0) return;
+            if (buttons.Count == 0)
+            {
+                PaintText(e);
+                return;
+            }
             e.PaintBackground(e.ClipBounds, true);
             Rectangle[] rects = ButtonRects(e.CellBounds, buttons);
             for (int i = 0; i < rects.Length; i++)
@@ -331,6 +339,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 using (StringFormat f = a.Format(StringAlignment.Center))
                     e.Graphics.DrawString(buttons[i].Caption, a.FontOr(e.CellStyle.Font), brush, rects[i], f);
             }
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// Draws a cell's text, every line of it: Mono's DataGridView leaves out a line (or the whole
+        /// text) that does not fit its cell whole.
+        /// </summary>
+        private void PaintText(DataGridViewCellPaintingEventArgs e)
+        {
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var brush = new SolidBrush(selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor))
+            using (StringFormat f = ((GridColumn)Grid.Columns[e.ColumnIndex].Tag).AppearanceCell.Format(StringAlignment.Near))
+                e.Graphics.DrawString(Convert.ToString(e.FormattedValue), e.CellStyle.Font, brush, Rectangle.Inflate(e.CellBounds, -2, 0), f);
             e.Handled = true;
         }
 
