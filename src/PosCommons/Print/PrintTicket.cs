@@ -39,17 +39,22 @@ namespace PosCommons.Print
             text.AppendLine(storeName).AppendLine(title);
             text.AppendLine("单号：" + docId).AppendLine("过账日期：" + postingDate).AppendLine("打印时间：" + printTime).AppendLine("操作员：" + loginId);
             text.AppendLine("--------------------------------");
-            decimal quantity = 0, amount = 0;
+            decimal quantity = 0;
+            decimal? amount = null;
             foreach (DeliveryItemDtlModel item in items)
             {
+                // The callers hand in the amount, or the price and quantity, or neither (then no amount
+                // is printed); the reason by name, or in ATTNAME2 as every save path also sets it.
+                decimal? lineAmount = item.SALES_PRICE ?? item.PRICE * item.QUANTITY;
+                string reason = string.IsNullOrEmpty(item.REASON_STR) ? item.ATTNAME2 : item.REASON_STR;
                 text.AppendLine(item.PRODUCT_NAME + " " + item.PRODUCT_ID);
-                text.AppendLine(withReason ? item.FAULT_TYPE_MEMO + " " + item.REASON_STR : item.FAULT_TYPE_MEMO);
-                text.AppendLine("数量：" + (item.QUANTITY ?? 0).ToString("0.###") + " " + item.PRIMARY_UNIT + "  金额：" + (item.SALES_PRICE ?? 0).ToString("F2"));
+                text.AppendLine(withReason ? item.FAULT_TYPE_MEMO + " " + reason : item.FAULT_TYPE_MEMO);
+                text.AppendLine("数量：" + (item.QUANTITY ?? 0).ToString("0.###") + " " + item.PRIMARY_UNIT + (lineAmount == null ? "" : "  金额：" + lineAmount.Value.ToString("F2")));
                 quantity += item.QUANTITY ?? 0;
-                amount += item.SALES_PRICE ?? 0;
+                if (lineAmount != null) amount = (amount ?? 0) + lineAmount;
             }
             text.AppendLine("--------------------------------");
-            text.AppendLine("合计数量：" + quantity.ToString("0.###") + "  合计金额：" + amount.ToString("F2"));
+            text.AppendLine("合计数量：" + quantity.ToString("0.###") + (amount == null ? "" : "  合计金额：" + amount.Value.ToString("F2")));
             if (printNum != null) text.AppendLine("打印次数：" + printNum);
             return text.ToString();
         }
