@@ -207,7 +207,7 @@ namespace Transfer
             this.gcHeaderData.Size = new System.Drawing.Size(400, 494);
             this.gvHeaderData.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             new DevExpress.XtraGrid.Columns.GridColumn { Caption = "单号", FieldName = "DOC_ID", VisibleIndex = 0, Width = 150 },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "制单时间", FieldName = "CREATED_STAMP", VisibleIndex = 1, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "制单时间", FieldName = "CREATED_STAMP", VisibleIndex = 1, Width = 150, DisplayFormat = { FormatString = "yyyy-MM-dd HH:mm:ss" } },
             new DevExpress.XtraGrid.Columns.GridColumn { Caption = "品项合计", FieldName = "PRODUCT_COUNT", VisibleIndex = 2, Width = 80 }});
             this.gvHeaderData.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gvHeaderData.Columns[1], DevExpress.Data.ColumnSortOrder.Ascending));
             this.gvHeaderData.Name = "gvHeaderData";
@@ -225,8 +225,8 @@ namespace Transfer
             this.gvData.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             new DevExpress.XtraGrid.Columns.GridColumn { Caption = "商品名称\n商品编码", FieldName = "MERGE", ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit(), VisibleIndex = 0, Width = 140 },
             new DevExpress.XtraGrid.Columns.GridColumn { Caption = "报损原因", FieldName = "FAULT_TYPE_MEMO", VisibleIndex = 1, Width = 90 },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "报损数量", FieldName = "QUANTITY", VisibleIndex = 2, Width = 80 },
-            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "零售金额", FieldName = "SALES_PRICE", VisibleIndex = 3, Width = 80 }});
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "报损数量", FieldName = "QUANTITY", VisibleIndex = 2, Width = 80, DisplayFormat = { FormatString = "n3", FormatType = DevExpress.Utils.FormatType.Numeric } },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "零售金额", FieldName = "SALES_PRICE", VisibleIndex = 3, Width = 80, DisplayFormat = { FormatString = "n2", FormatType = DevExpress.Utils.FormatType.Numeric } }});
             this.gvData.Name = "gvData";
             this.gvData.OptionsView.RowAutoHeight = true;
             this.gvData.OptionsView.ShowGroupPanel = false;
