@@ -117,17 +117,24 @@ namespace tests
             Assert.Equal(0, ui.Invoke(() => lines.RowCount));
         }
 
-        [Fact]
-        public void PostsTheReturnToTheFactoryPrintsItAndClearsTheLines()
+        /// <summary>Completes the return of 2 of <paramref name="productId"/> (质量问题 发霉变质); returns its id.</summary>
+        private string Complete(string productId)
         {
-            AddLine("2005", "2");
+            AddLine(productId, "2");
             string[] before = pos.TodaysDocuments("returnGoods");
-            int printed = ScreenSteps.Tickets().Length;
             Click("btnComplete");
             string asked = ui.Answer<NewMessageDialog>("确定");
             ui.Form<TipsDialog>("添加成功！");
             string docId = pos.TodaysDocuments("returnGoods").Except(before).Single();
             Assert.Contains("门店退货申请为：\n" + docId, asked);
+            return docId;
+        }
+
+        [Fact]
+        public void PostsTheReturnToTheFactoryPrintsItAndClearsTheLines()
+        {
+            int printed = ScreenSteps.Tickets().Length;
+            string docId = Complete("2005");
             Assert.Equal(new[] { "2005:2:质量问题:发霉变质:F001R" }, pos.Get("returnGoods/selectItems?docId=" + docId)["data"]
                 .Select(l => l["productId"] + ":" + l["quantity"] + ":" + l["attname1"] + ":" + l["attname2"] + ":" + l["facilityIdTo"]));
             string ticket = File.ReadAllText(ScreenSteps.Tickets().Skip(printed).Single());
@@ -160,16 +167,23 @@ namespace tests
         }
 
         [Fact]
-        public void ReprintsTheFocusedReturnWithItsPrintCount()
+        public void ReprintsTheFocusedReturnWithItsPrintCountAndTheReasonOfItsFirstTicket()
         {
-            string docId = Query();
+            // The back end refuses a second return of a product on one day: 2006 is returned here alone.
+            string docId = Complete("2006");
+            string first = File.ReadAllText(ScreenSteps.Tickets().Last());
+            Click("btnQuery");
+            ui.FocusDocument(screen, docId, "PRODUCT_ID");
             int printed = ScreenSteps.Tickets().Length;
             Click("btnDataSave");
             Assert.Contains("确认要重打小票吗?", ui.Answer<NewMessageDialog>("确定"));
             ui.Wait(() => ScreenSteps.Tickets().Length > printed, "the ticket");
             string ticket = File.ReadAllText(ScreenSteps.Tickets().Skip(printed).Single());
             Assert.Contains("单号：" + docId, ticket);
-            Assert.Contains("火腿面包 2010", ticket);
+            Assert.Equal(new[] { "菠萝包 2006", "质量问题 发霉变质" }, ScreenSteps.Items(ticket).Take(2));
+            Assert.Equal(ScreenSteps.Items(first)[1], ScreenSteps.Items(ticket)[1]);
+            // The reprint is handed no price: it prints no amount rather than 0.00.
+            Assert.DoesNotContain("金额", ticket);
             Assert.Contains("打印次数：2", ticket);
         }
 

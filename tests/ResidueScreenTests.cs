@@ -120,8 +120,8 @@ namespace tests
             Assert.Equal(0, ui.Invoke(() => lines.RowCount));
         }
 
-        /// <summary>Saves the lines 2001 and 2002: the back end holds the new report with them, its ticket is printed, the grid is empty.</summary>
-        private void Save(Control screen)
+        /// <summary>Saves the lines 2001 and 2002: the back end holds the new report with them, its ticket is printed, the grid is empty; returns its id.</summary>
+        private string Save(Control screen)
         {
             GridView lines = AddLines(screen, "2001", "2002");
             string[] before = pos.TodaysDocuments("residue");
@@ -135,6 +135,7 @@ namespace tests
             Assert.Contains("单号：" + docId, ticket);
             Assert.Contains("牛角包 2001", ticket);
             Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+            return docId;
         }
 
         /// <summary>The fields of a residue line that the tests compare.</summary>
@@ -261,10 +262,11 @@ namespace tests
         }
 
         [Fact]
-        public void OldScreenReprintsTheFocusedReport()
+        public void OldScreenReprintsTheFocusedReportWithTheAmountsOfItsFirstTicket()
         {
-            string docId = pos.PostDocument("residue", Residue);
             var screen = OpenOld();
+            string docId = Save(screen);
+            string first = File.ReadAllText(ScreenSteps.Tickets().Last());
             Click(screen, "btnQuery");
             ui.FocusDocument(screen, docId, ResidueLine);
             int printed = ScreenSteps.Tickets().Length;
@@ -272,7 +274,8 @@ namespace tests
             Assert.Contains("确认要重打小票吗?", ui.Answer<NewMessageDialog>("是"));
             string ticket = File.ReadAllText(ScreenSteps.Tickets().Skip(printed).Single());
             Assert.Contains("单号：" + docId, ticket);
-            Assert.Contains("全麦吐司 2002", ticket);
+            // Names, quantities, amounts (5.50 and 6.50) and totals as first printed.
+            Assert.Equal(ScreenSteps.Items(first), ScreenSteps.Items(ticket));
         }
 
         [Fact]

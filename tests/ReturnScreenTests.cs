@@ -151,6 +151,12 @@ namespace tests
             Assert.Equal(2, ui.Invoke(() => reasons.FocusedRowHandle));
             ui.Press<NewOnLineRetreatType>("确定");
             Assert.Contains("退货原因：【口感异常】", ui.Press<NewMessageDialog>("是"));
+            // A count of 0 is refused by a tip above the count window, which closes itself while that window stays open.
+            ui.Press<ConfirmNum>("0");
+            ui.Press<ConfirmNum>("确认");
+            TipsDialog tip = ui.Form<TipsDialog>("请输入大于零的数量");
+            Assert.Same(ui.Form<ConfirmNum>(), ui.Invoke(() => tip.Owner));
+            ui.Wait(() => tip.IsDisposed, "the tip to close itself");
             ui.Count("3");
             ui.Wait(() => lines.RowCount == 1, "the counted line");
             Assert.Equal(new[] { "3" }, ui.Column(lines, "QUANTITY"));
@@ -325,7 +331,11 @@ namespace tests
             ui.Do(() => docs.ClickCellButton(Row(docs, "TQ01"), "打印"));
             Assert.Contains("确认要重打小票吗", ui.Press<NewMessageDialog>("确定"));
             ui.Wait(() => ScreenSteps.Tickets().Length == tickets + 2, "the reprint of TQ01");
-            Assert.Contains("打印次数：3", File.ReadAllText(ScreenSteps.Tickets().Max()));
+            string reprint = File.ReadAllText(ScreenSteps.Tickets().Max());
+            Assert.Contains("打印次数：3", reprint);
+            // Each of the 7 lines with its type and reason (10001, ZL01), and no amount, as no price is handed in.
+            Assert.Equal(7, ScreenSteps.Items(reprint).Count(l => l == "质量问题 发霉变质"));
+            Assert.DoesNotContain("金额", reprint);
 
             Click("btnBackHome", query);
             ui.Wait(() => !query.Visible, "the query to close");

@@ -151,6 +151,13 @@ namespace tests
             return docId;
         }
 
+        /// <summary>What a ticket prints after its first rule: per line the product, its type and reason, its quantity and amount; then the totals.</summary>
+        public static string[] Items(string ticket)
+        {
+            string[] lines = ticket.Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
+            return lines.Skip(Array.IndexOf(lines, "--------------------------------") + 1).ToArray();
+        }
+
         /// <summary>The tickets printed so far, oldest first.</summary>
         public static string[] Tickets()
         {
