@@ -128,7 +128,8 @@ namespace Transfer.DAL
                     postingDate = Convert.ToDateTime(drow["POSTING_DATE"]);
                     result.flag = "S";
                 }
-                result.flag = "S";
+                if (result.flag != "F")
+                    result.flag = "S";
                 return result;
             }
             catch (Exception e)
