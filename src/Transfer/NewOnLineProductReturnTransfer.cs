@@ -77,6 +77,7 @@ namespace Transfer
         /// </summary>
         private float x;
         private float y;
+        private Dictionary<Control, string> layoutTags = new Dictionary<Control, string>();
 
         private string storeName = null;
         
@@ -266,11 +267,13 @@ namespace Transfer
         private void setTag(Control cons)
         {
             // Walks the control tree depth first and stores width, height, left, top and font size
-            // in each Tag as a semicolon list, e.g. "100;35;0;0;13" for a category button;
-            // setControls parses the same five fields in this order.
+            // in each Tag and in layoutTags as a semicolon list, e.g. "100;35;0;0;13" for a
+            // category button; setControls parses the layoutTags copy, since the category buttons'
+            // Tag later holds their category IDs.
             foreach (Control con in cons.Controls)
             {
                 con.Tag = con.Width + ";" + con.Height + ";" + con.Left + ";" + con.Top + ";" + con.Font.Size;
+                layoutTags[con] = con.Tag.ToString();
                 if (con.Controls.Count > 0)
                     setTag(con);
             }
@@ -288,9 +291,10 @@ namespace Transfer
                 // font follows only the vertical ratio.
                 foreach (Control con in cons.Controls)
                 {
-                    if (con.Tag != null)
+                    string layout;
+                    if (layoutTags.TryGetValue(con, out layout))
                     {
-                        string[] mytag = con.Tag.ToString().Split(new char[] { ';' });
+                        string[] mytag = layout.Split(new char[] { ';' });
                         con.Width = Convert.ToInt32(Convert.ToSingle(mytag[0]) * newx);
                         con.Height = Convert.ToInt32(Convert.ToSingle(mytag[1]) * newy);
                         con.Left = Convert.ToInt32(Convert.ToSingle(mytag[2]) * newx);
@@ -377,10 +381,11 @@ namespace Transfer
                 string code = jo["code"].ToString();
                 p_pageNumber = 0;
                 p_currentPage = 1;
-                // A reply without a data field returns with proList untouched, so callers keep
+                // A reply without a data field clears proList too, so callers do not keep
                 // showing the previous products.
                 if (jo["data"] == null)
                 {
+                    proList.Clear();
                     return;
                 }
 
@@ -419,6 +424,10 @@ namespace Transfer
                         {
                             pm.PRODUCT_NAME = ja[i]["productName"].ToString();
                         }
+                        if (ja[i]["productCategoryName"] != null)
+                        {
+                            pm.CATEGORY_NAME = ja[i]["productCategoryName"].ToString();
+                        }
                         proList.Add(pm);
                     }
                 }
@@ -431,6 +440,7 @@ namespace Transfer
             catch (Exception ex)
             {
                 logger.Error("OnLineStocktakingGetWeightWin getPro 失败：" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException);
+                proList.Clear();
                 PosCommons.UI.TipsDialog.show("提示信息", "加载商品信息失败，请退出当前功能，重新进入！");
                 PosCommons.UI.TipsDialog.second = 3;
                 PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
@@ -516,7 +526,7 @@ namespace Transfer
                 // Fills min(categoryList.Count, 6) buttons: with 4 categories Category5 and
                 // Category6 keep empty text, which sb_Click ignores; with 14 only the first six
                 // show until the category page changes.
-                if (categoryList.Count < (cbuttons.Count))//表示商品品类按钮要比标志性按钮要少
+                if (categoryList != null && categoryList.Count < (cbuttons.Count))//表示商品品类按钮要比标志性按钮要少
                 {
                     for (int i = 0; i < categoryList.Count; i++)
                     {
@@ -524,7 +534,7 @@ namespace Transfer
                         cbuttons[i].Text = categoryList[i].CATEGORY_NAME;
                     }
                 }
-                else
+                else if (categoryList != null)
                 {
                     for (int i = 0; i < cbuttons.Count; i++)
                     {
@@ -682,10 +692,9 @@ namespace Transfer
                 {
                     if (dt2 == null) dt2 = DateTime.Now;
                     DateTime dt1 = DateTime.Now;
-                    // The wait compares the Minutes part of the elapsed TimeSpan with 1: a press
-                    // 40 seconds after dt2 is refused, a press 70 seconds after it starts the
-                    // sync.
-                    if (((TimeSpan)(dt1 - (DateTime)dt2)).Minutes < 1)
+                    // The wait compares the elapsed minutes with 1: a press 40 seconds after dt2 is
+                    // refused, a press 70 seconds after it starts the sync.
+                    if (((TimeSpan)(dt1 - (DateTime)dt2)).TotalMinutes < 1)
                     {
                         PosCommons.UI.TipsDialog.show("提示信息", "已进行通讯，如需进行再次通讯，请一分钟后再试！");
                         PosCommons.UI.TipsDialog.second = 3;
@@ -764,8 +773,7 @@ namespace Transfer
                 ProductBtn sb = (ProductBtn)sender;
                 productId = sb.proId;
                 // With lines present, a product already in items is refused so each product
-                // appears once; an empty code also falls into that refusal message. With no lines,
-                // an empty code is simply ignored.
+                // appears once; an empty code is simply ignored.
                 if (items != null && items.Count > 0)
                 {
                     List<DeliveryItemDtlModel> lstemp = items.Where(w => w.PRODUCT_ID == productId).ToList();
@@ -773,7 +781,7 @@ namespace Transfer
                     {
                         addProduct();
                     }
-                    else
+                    else if (lstemp.Count > 0)
                     {
                         TipsDialog.show("提示信息", "已存在该退货商品，请删除该商品后再添加！");
                         TipsDialog.second = 3;
@@ -854,7 +862,7 @@ namespace Transfer
                                 di.QUANTITY = weight;
                                 di.PRICE = pm.SALE_PRICE;
                                 di.PRIMARY_UNIT = pm.PRIMARY_UNIT;
-                                di.CATEGORY_NAME = categoryName;
+                                di.CATEGORY_NAME = pm.CATEGORY_NAME;
                                 di.UNIT_DESC = pm.UNIT_MEMO;
                                 di.FAULT_TYPE_ID = type.type.FAULT_TYPE_ID;
                                 di.FAULT_TYPE_MEMO = type.type.MEMO;
@@ -893,6 +901,8 @@ namespace Transfer
                                 pm = null;
                                 weight = 0;
                             }
+                            form.timer1.Enabled = false;
+                            form.Dispose();
 
                         }
                         //如果是计数
@@ -914,7 +924,7 @@ namespace Transfer
                                 di.QUANTITY = num.num;
                                 di.PRICE = pm.SALE_PRICE;
                                 di.PRIMARY_UNIT = pm.PRIMARY_UNIT;
-                                di.CATEGORY_NAME = categoryName;
+                                di.CATEGORY_NAME = pm.CATEGORY_NAME;
                                 di.UNIT_DESC = pm.UNIT_MEMO;
                                 di.FAULT_TYPE_ID = type.type.FAULT_TYPE_ID;
                                 di.FAULT_TYPE_MEMO = type.type.MEMO;
@@ -1161,6 +1171,13 @@ namespace Transfer
 
                     //验证完毕，跳出退货类型和退款原因选择框
                     productId = txtProductId.Text.Trim();
+                    if (items != null && items.Any(w => w.PRODUCT_ID == pmodel[0].PRODUCT_ID))
+                    {
+                        TipsDialog.show("提示信息", "已存在该退货商品，请删除该商品后再添加！");
+                        TipsDialog.second = 3;
+                        TipsDialog.dialog.timer1.Enabled = true;
+                        return;
+                    }
                     string prodCatalogId = ffrm.prodCatalogId;
                     // typeF is not refreshed on this path, so the dialog sees whatever the last
                     // button add left in it.
@@ -1200,7 +1217,7 @@ namespace Transfer
                                 di.SALES_PRICE = Convert.ToDecimal(pmodel[0].SALE_PRICE) * weight;
                                 // Here an empty FX_CODE falls back to "9999", REASON_STR is not
                                 // set and REASON_MERGE carries only the return type memo.
-                                if (!string.IsNullOrEmpty(type.reason.FX_CODE))
+                                if (type.reason != null && !string.IsNullOrEmpty(type.reason.FX_CODE))
                                 {
                                     di.REASON_ID = type.reason.FX_CODE;
                                 }
@@ -1216,6 +1233,8 @@ namespace Transfer
                                 gvData.FocusedRowHandle = items.Count - 1;
                                 weight = 0;
                             }
+                            form.timer1.Enabled = false;
+                            form.Dispose();
                         }
                         //如果是计数
                         else
@@ -1238,7 +1257,7 @@ namespace Transfer
                                 di.FAULT_TYPE_ID = type.type.FAULT_TYPE_ID;
                                 di.FAULT_TYPE_MEMO = type.type.MEMO;
                                 di.SALES_PRICE = Convert.ToDecimal(pmodel[0].SALE_PRICE) * num.num;
-                                if (!string.IsNullOrEmpty(type.reason.FX_CODE))
+                                if (type.reason != null && !string.IsNullOrEmpty(type.reason.FX_CODE))
                                 {
                                     di.REASON_ID = type.reason.FX_CODE;
                                 }
@@ -1444,7 +1463,7 @@ namespace Transfer
                     {
                         sb.Append("{");
                         // Every item field is sent as a quoted string, and price2 repeats price.
-                        sb.Append("\"lineNo\":\"" + (item.LINE_NO.ToString()) + "\"," + "\"productName\":\"" + (item.PRODUCT_NAME) + "\"," + "\"baseEntry\":\"" + (item.BASE_ENTRY) + "\"," + "\"quantity\":\"" + (item.QUANTITY.ToString()) + "\"," + "\"facilityId\":\"" + (item.FACILITY_ID) + "\"," + "\"productId\":\"" + (item.PRODUCT_ID) + "\"," + "\"facilityIdTo\":\"" + (item.FACILITY_ID_TO) + "\"," + "\"price\":\"" + (item.PRICE.ToString()) + "\"," + "\"price2\":\"" + (item.PRICE.ToString()) + "\"," + "\"minorQuantity\":\"" + (item.MINOR_QUANTITY.ToString()) + "\"," + "\"batchId\":\"" + (item.BATCH_ID) + "\"," + "\"primaryUnit\":\"" + (item.PRIMARY_UNIT) + "\"," + "\"minorUnit\":\"" + (item.MINOR_UNIT) + "\"," + "\"faultTypeId\":\"" + (item.FAULT_TYPE_ID) + "\"," + "\"reasonId\":\"" + (item.REASON_ID) + "\"},");
+                        sb.Append("\"lineNo\":\"" + (item.LINE_NO.ToString()) + "\"," + "\"productName\":" + JsonConvert.ToString(item.PRODUCT_NAME ?? "") + "," + "\"baseEntry\":\"" + (item.BASE_ENTRY) + "\"," + "\"quantity\":\"" + (item.QUANTITY.ToString()) + "\"," + "\"facilityId\":\"" + (item.FACILITY_ID) + "\"," + "\"productId\":\"" + (item.PRODUCT_ID) + "\"," + "\"facilityIdTo\":\"" + (item.FACILITY_ID_TO) + "\"," + "\"price\":\"" + (item.PRICE.ToString()) + "\"," + "\"price2\":\"" + (item.PRICE.ToString()) + "\"," + "\"minorQuantity\":\"" + (item.MINOR_QUANTITY.ToString()) + "\"," + "\"batchId\":\"" + (item.BATCH_ID) + "\"," + "\"primaryUnit\":\"" + (item.PRIMARY_UNIT) + "\"," + "\"minorUnit\":\"" + (item.MINOR_UNIT) + "\"," + "\"faultTypeId\":\"" + (item.FAULT_TYPE_ID) + "\"," + "\"reasonId\":\"" + (item.REASON_ID) + "\"},");
                     }
                 }
                 // Each item ends with a comma; TrimEnd removes the last one before the array
@@ -1455,8 +1474,8 @@ namespace Transfer
                 JObject jo = (JObject)JsonConvert.DeserializeObject(ret);
                 string msg = jo["msg"].ToString(); ;
                 string code = jo["code"].ToString();
-                // Success needs both code "0" and "success" in msg; otherwise nothing is shown and
-                // the lines stay for another attempt.
+                // Success needs both code "0" and "success" in msg; otherwise the reply's msg is
+                // shown and the lines stay for another attempt.
                 if (msg.Contains("success") && code == "0")
                 {
                     string sparam = CommonMethod.SystemCommon.getStringSystemParam("ReturnVoucher");
@@ -1471,26 +1490,30 @@ namespace Transfer
                             //打印门店名称
                             List<ProductStore> lps = new List<ProductStore>();
                             // The slip's store name is the first store returned for loginId; a
-                            // failed lookup returns before printing and keeps the lines.
+                            // failed lookup clears the lines and returns before printing.
                             ReturnBaseModel result = Transfer.BLL.DbBLL.getProductStore(loginId, ref lps);
-                            if (result.flag == "F")
+                            if (result.flag == "F" || lps == null || lps.Count == 0)
                             {
                                 TipsDialog.show("提示信息", "门店名称获取失败！");
                                 TipsDialog.second = 3;
                                 TipsDialog.dialog.timer1.Enabled = true;
+                                items.Clear();
+                                gcData.DataSource = null;
                                 return;
                             }
                             storeName = lps[0].storeName;
                             DateTime postingDate = new DateTime();
                             // The slip's posting date is read through the Transfer DbBLL with
-                            // loginId; a null or failed result stops before printing with the
-                            // lines kept.
+                            // loginId; a null or failed result clears the lines and stops before
+                            // printing.
                             ReturnBaseModel returnModel = Transfer.BLL.DbBLL.getPostingData(loginId, ref postingDate);
                             if (returnModel == null || returnModel.flag == "F")
                             {
                                 TipsDialog.show("提示信息", "获取门店过账日期失败！");
                                 TipsDialog.second = 3;
                                 TipsDialog.dialog.timer1.Enabled = true;
+                                items.Clear();
+                                gcData.DataSource = null;
                                 return;
                             }
                             this.postingDate = postingDate.ToString("yyyy-MM-dd");
@@ -1565,11 +1588,13 @@ namespace Transfer
                         // Without the QR step, the store-name, posting-date, print and clear
                         // sequence matches the confirmed QR branch.
                         ReturnBaseModel result = Transfer.BLL.DbBLL.getProductStore(loginId, ref lps);
-                        if (result.flag == "F")
+                        if (result.flag == "F" || lps == null || lps.Count == 0)
                         {
                             TipsDialog.show("提示信息", "门店名称获取失败！");
                             TipsDialog.second = 3;
                             TipsDialog.dialog.timer1.Enabled = true;
+                            items.Clear();
+                            gcData.DataSource = null;
                             return;
                         }
                         storeName = lps[0].storeName;
@@ -1580,6 +1605,8 @@ namespace Transfer
                             TipsDialog.show("提示信息", "获取门店过账日期失败！");
                             TipsDialog.second = 3;
                             TipsDialog.dialog.timer1.Enabled = true;
+                            items.Clear();
+                            gcData.DataSource = null;
                             return;
                         }
                         this.postingDate = postingDate.ToString("yyyy-MM-dd");
@@ -1626,10 +1653,20 @@ namespace Transfer
 
                     }
                 }
+                else
+                {
+                    logger.Error("NewOnLineProductReturnTransfer insertDB: code=" + code + " msg=" + msg);
+                    PosCommons.UI.TipsDialog.show("提示信息", "退货申请提交失败：" + msg);
+                    PosCommons.UI.TipsDialog.second = 3;
+                    PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                }
             }
             catch (Exception ex)
             {
                 logger.Error("NewOnLineProductReturnTransfer insertDB:" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException);
+                PosCommons.UI.TipsDialog.show("提示信息", "退货申请提交异常，请查询单据确认是否提交成功！");
+                PosCommons.UI.TipsDialog.second = 3;
+                PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
             }
         }
 
