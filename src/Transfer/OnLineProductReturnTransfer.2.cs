@@ -145,7 +145,7 @@ namespace Transfer
 
                     DateTime dtCurrent = DateTime.Now;
                     TimeSpan ts = dtCurrent - (DateTime)dt2;
-                    if (ts.Minutes < 1)
+                    if (ts.TotalMinutes < 1)
                     {
                         TipsDialog.show("提示信息", "已进行通讯，如需进行再次通讯，请一分钟后再试！");
                         TipsDialog.second = 3;
@@ -216,7 +216,7 @@ namespace Transfer
                     {
                         this.addProduct();
                     }
-                    else
+                    else if (q.Count > 0)
                     {
                         PosCommons.UI.TipsDialog.show("提示信息", "已存在该退货商品，请删除后该商品后再添加！");
                         PosCommons.UI.TipsDialog.second = 3;
@@ -301,6 +301,8 @@ namespace Transfer
                                 pm = null;
                                 weight = 0;
                             }
+                            this.form.timer1.Enabled = false;
+                            this.form.Dispose();
                         }
                         else
                         {//赋值数量型
@@ -624,6 +626,13 @@ namespace Transfer
                         return;
                     }
                     productId = this.txtProductId.Text.Trim();
+                    if (items != null && items.Any(w => w.PRODUCT_ID == list[0].PRODUCT_ID))
+                    {
+                        PosCommons.UI.TipsDialog.show("提示信息", "已存在该退货商品，请删除后该商品后再添加！");
+                        PosCommons.UI.TipsDialog.second = 3;
+                        PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                        return;
+                    }
                     string mo = ffrm.prodCatalogId;
                     postingDate = this.label2.Text;
 
@@ -659,7 +668,7 @@ namespace Transfer
                                 item.FAULT_TYPE_ID = f.type.FAULT_TYPE_ID;
                                 item.FAULT_TYPE_MEMO = f.type.MEMO;
                                 item.SALES_PRICE = Convert.ToDecimal(list[0].SALE_PRICE) * weight;
-                                if (!string.IsNullOrEmpty(f.reason.FX_CODE))
+                                if (f.reason != null && !string.IsNullOrEmpty(f.reason.FX_CODE))
                                 {
                                     item.REASON_ID = f.reason.FX_CODE;
                                 }
@@ -673,6 +682,8 @@ namespace Transfer
                                 this.gvData.FocusedRowHandle = items.Count - 1;
                                 weight = 0;
                             }
+                            this.form.timer1.Enabled = false;
+                            this.form.Dispose();
                         }
                         else
                         {//赋值数量型
@@ -695,7 +706,7 @@ namespace Transfer
                                 item.FAULT_TYPE_ID = f.type.FAULT_TYPE_ID;
                                 item.FAULT_TYPE_MEMO = f.type.MEMO;
                                 item.SALES_PRICE = Convert.ToDecimal(list[0].SALE_PRICE) * frm.num;
-                                if (!string.IsNullOrEmpty(f.reason.FX_CODE))
+                                if (f.reason != null && !string.IsNullOrEmpty(f.reason.FX_CODE))
                                 {
                                     item.REASON_ID = f.reason.FX_CODE;
                                 }
