@@ -140,6 +140,7 @@ namespace Transfer
 
         private float x;
         private float y;
+        private Dictionary<Control, string> layoutTags = new Dictionary<Control, string>();
         private System.ComponentModel.IContainer components = null;
         private SoundButton btnBackHome;
         private System.Windows.Forms.Label lblTitle;
@@ -274,6 +275,7 @@ namespace Transfer
             foreach (Control con in cons.Controls)
             {
                 con.Tag = con.Width + ";" + con.Height + ";" + con.Left + ";" + con.Top + ";" + con.Font.Size;
+                layoutTags[con] = con.Tag.ToString();
                 if (con.Controls.Count > 0)
                     setTag(con);
             }
@@ -285,9 +287,10 @@ namespace Transfer
             {
                 foreach (Control con in cons.Controls)
                 {
-                    if (con.Tag != null)
+                    string layout;
+                    if (layoutTags.TryGetValue(con, out layout))
                     {
-                        string[] mytag = con.Tag.ToString().Split(';');
+                        string[] mytag = layout.Split(';');
                         con.Width = Convert.ToInt32((Convert.ToSingle(mytag[0])) * newx);
                         con.Height = Convert.ToInt32((Convert.ToSingle(mytag[1])) * newy);
                         con.Left = Convert.ToInt32((Convert.ToSingle(mytag[2])) * newx);
@@ -401,6 +404,9 @@ namespace Transfer
             catch (Exception ex)
             {
                 logger.Error("OnLineProductReturnTransfer getInfo:" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException?.ToString());
+                TipsDialog.show("提示信息", "分类信息加载失败，请稍后再试！");
+                TipsDialog.second = 3;
+                TipsDialog.dialog.timer1.Enabled = true;
             }
         }
         #endregion
@@ -514,6 +520,8 @@ namespace Transfer
                     p_currentPage = 1;
                     if (resultObj["data"] == null)
                     {
+                        proList.Clear();
+                        productLoad(p_currentPage, p_pageSize);
                         return;
                     }
                     List<JToken> resultList = resultObj["data"].ToList();
@@ -563,6 +571,11 @@ namespace Transfer
             catch (Exception ex)
             {
                 logger.Error("OnLineProductReturnTransfer btnCategory_Click:" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException?.ToString());
+                proList.Clear();
+                productLoad(p_currentPage, p_pageSize);
+                TipsDialog.show("提示信息", "商品信息加载失败，请稍后再试！");
+                TipsDialog.second = 3;
+                TipsDialog.dialog.timer1.Enabled = true;
             }
         }
 
