@@ -125,7 +125,10 @@ namespace Transfer
                         form.label8.Text = pm.SALE_PRICE == null ? "0.00" : pm.SALE_PRICE.ToString();
 
                         form.confirmBtn.Click += getWeight_Click;
-                        if (DialogResult.OK == form.ShowDialog())
+                        DialogResult weighResult = form.ShowDialog();
+                        form.timer1.Enabled = false;
+                        form.Dispose();
+                        if (DialogResult.OK == weighResult)
                         {
                             if (items == null) items = new List<DeliveryItemDtlModel>();
                             DeliveryItemDtlModel item = new DeliveryItemDtlModel();
@@ -457,7 +460,10 @@ namespace Transfer
                         form.label8.Text = prodlists[0].SALE_PRICE == null ? "0.00" : prodlists[0].SALE_PRICE.ToString();
 
                         form.confirmBtn.Click += getWeight_Click;
-                        if (DialogResult.OK == form.ShowDialog())
+                        DialogResult weighResult = form.ShowDialog();
+                        form.timer1.Enabled = false;
+                        form.Dispose();
+                        if (DialogResult.OK == weighResult)
                         {
                             if (items == null) items = new List<DeliveryItemDtlModel>();
                             DeliveryItemDtlModel item = new DeliveryItemDtlModel();
