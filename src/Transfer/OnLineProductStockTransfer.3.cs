@@ -187,8 +187,8 @@ namespace Transfer
                         str.Append("\"quantity\":\"" + item.QUANTITY
                             + "\",\"productId\":\"" + item.PRODUCT_ID
                             + "\",\"price\":\"" + item.PRICE
-                            + "\",\"unit\":\"" + item.PRIMARY_UNIT
-                            + "\",\"productName\":\"" + item.PRODUCT_NAME + "\"},");
+                            + "\",\"unit\":" + JsonConvert.ToString(item.PRIMARY_UNIT ?? "")
+                            + ",\"productName\":" + JsonConvert.ToString(item.PRODUCT_NAME ?? "") + "},");
                     }
                 }
                 string strParam = str.ToString().TrimEnd(',') + "]}";
@@ -203,11 +203,13 @@ namespace Transfer
 
                     List<ProductStore> productList = new List<ProductStore>();
                     ReturnBaseModel productResult = BLL.DbBLL.getProductStore(loginId, ref productList);
-                    if (productResult.flag == "F")
+                    if (productResult.flag == "F" || productList == null || productList.Count == 0)
                     {
                         TipsDialog.show("提示信息", "门店名称获取失败，请稍后再试！");
                         TipsDialog.second = 3;
                         TipsDialog.dialog.timer1.Enabled = true;
+                        items.Clear();
+                        gcData.DataSource = null;
                         return;
                     }
                     storeName = productList[0].storeName;
@@ -222,6 +224,8 @@ namespace Transfer
                         TipsDialog.show("提示信息", "获取门店过账日期失败，请稍后再试！");
                         TipsDialog.second = 3;
                         TipsDialog.dialog.timer1.Enabled = true;
+                        items.Clear();
+                        gcData.DataSource = null;
                         return;
                     }
                     #endregion
@@ -292,6 +296,13 @@ namespace Transfer
                     TipsDialog.second = 3;
                     TipsDialog.dialog.timer1.Enabled = true;
                     return;
+                }
+                else
+                {
+                    logger.Error("OnLineProductStockTransfer insertDB: code=" + productCode + " msg=" + productFlag);
+                    TipsDialog.show("提示信息", "残渣报损保存失败：" + productFlag);
+                    TipsDialog.second = 3;
+                    TipsDialog.dialog.timer1.Enabled = true;
                 }
             }
             catch (Exception ex)
