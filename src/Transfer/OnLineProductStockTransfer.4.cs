@@ -51,6 +51,7 @@ namespace Transfer
                 // empty reply leaves an empty list rather than the previous results.
                 gcHeaderData.DataSource = null;
                 gcData.DataSource = null;
+                btnDataSave.Enabled = false;
                 //清空总页数，当前页数
                 pageTP = 0; currentPP = 1;
                 currentP = 1; pageT = 0;
