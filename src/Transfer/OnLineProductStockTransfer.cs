@@ -87,6 +87,9 @@ namespace Transfer
         private GetWeightWin form = null;
         private List<DeliveryHeaderDtlModel> listH = null;
 
+        //控件原始布局（宽;高;左;上;字号）
+        private Dictionary<Control, string> layoutTags = new Dictionary<Control, string>();
+
         private System.ComponentModel.IContainer components = null;
         private SoundButton btnBackHome;
         private System.Windows.Forms.Label lblTitle;
@@ -203,7 +206,7 @@ namespace Transfer
         {
             foreach (Control con in cons.Controls)
             {
-                con.Tag = con.Width + ";" + con.Height + ";" + con.Left + ";" + con.Top + ";" + con.Font.Size;
+                layoutTags[con] = con.Width + ";" + con.Height + ";" + con.Left + ";" + con.Top + ";" + con.Font.Size;
                 if (con.Controls.Count > 0)
                 {
                     setTag(con);
@@ -217,9 +220,10 @@ namespace Transfer
             {
                 foreach (Control con in cons.Controls)
                 {
-                    if (con.Tag != null)
+                    string layout;
+                    if (layoutTags.TryGetValue(con, out layout))
                     {
-                        string[] mytag = con.Tag.ToString().Split(new char[] { ';' });
+                        string[] mytag = layout.Split(new char[] { ';' });
                         con.Width = Convert.ToInt32(Convert.ToSingle(mytag[0]) * newx);
                         con.Height = Convert.ToInt32(Convert.ToSingle(mytag[1]) * newy);
                         con.Left = Convert.ToInt32(Convert.ToSingle(mytag[2]) * newx);
@@ -471,6 +475,8 @@ namespace Transfer
                     string returnCode = data["code"].ToString();
                     p_pageNumber = 0;
                     p_currentPage = 1;
+                    proList = new List<ProductModel>();
+                    productLoad(p_currentPage, p_pageSize);
                     if (data["data"] == null)
                     {
                         return;
@@ -528,6 +534,8 @@ namespace Transfer
             catch (Exception ex)
             {
                 logger.Error("OnLineProductStockTransfer btnCategory_Click:" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException);
+                proList = new List<ProductModel>();
+                productLoad(p_currentPage, p_pageSize);
                 TipsDialog.show("提示信息", "网络异常，无法进行残渣退货录入，请通过门店助手小程序录入！");
                 TipsDialog.second = 3;
 
