@@ -24,7 +24,7 @@ namespace transfer.com.solviria.transfer.invoke
 
             // Action is inserted without escaping, so it must not contain XML special characters.
             xmlStr = xmlStr.Replace("${action}", arr[0]);
-            xmlStr = xmlStr.Replace("${param}", arr[1]);
+            xmlStr = xmlStr.Replace("${param}", arr[1].Replace("]]>", "]]]]><![CDATA[>"));
 
             var client = new RestClient(url);
             // A timeout of -1 means the call waits without limit.
@@ -67,7 +67,7 @@ namespace transfer.com.solviria.transfer.invoke
             string xmlStr = "<soap:Envelope xmlns:soap=\"http://www.w3.org/2003/05/soap-envelope\" xmlns:v3=\"http://www.telvalia.com/hiip/csb/v3\"><soap:Header/><soap:Body><v3:HIPMessageServer><v3:action>${action}</v3:action><v3:message><![CDATA[${param}]]></v3:message></v3:HIPMessageServer></soap:Body></soap:Envelope>";
 
             xmlStr = xmlStr.Replace("${action}", arr[0]);
-            xmlStr = xmlStr.Replace("${param}", arr[1]);
+            xmlStr = xmlStr.Replace("${param}", arr[1].Replace("]]>", "]]]]><![CDATA[>"));
 
             var client = new RestClient(url);
             client.Timeout = -1;
