@@ -214,7 +214,7 @@ namespace Transfer
                     foreach (DeliveryDsthItemModel item in ditem)
                     {
                         sb.Append("{");
-                        sb.Append("\"lineNo\":\"" + item.LINE_NO.ToString() + "\"" + ",\"productName\":\"" + item.PRODUCT_NAME + "\"" + ",\"baseEntry\":\"" + item.BASE_ENTRY + "\""
+                        sb.Append("\"lineNo\":\"" + item.LINE_NO.ToString() + "\"" + ",\"productName\":" + JsonConvert.ToString(item.PRODUCT_NAME ?? "") + ",\"baseEntry\":\"" + item.BASE_ENTRY + "\""
                                             + ",\"quantity\":\"" + item.QUANTITY.ToString()
                             //商品
                                             + "\",\"facilityId\":\"" + item.FACILITY_ID + "\"" + ",\"productId\":\"" + item.PRODUCT_ID + "\"" + ",\"facilityIdTo\":\"" + item.FACILITY_ID_TO + "\"" //门店串号 串号不同
@@ -243,11 +243,13 @@ namespace Transfer
                     List<PosCommons.Model.Temp.ProductStore> listTerminalCode = new List<PosCommons.Model.Temp.ProductStore>();
                     rbmTerminalCode = Transfer.BLL.DbBLL.getProductStore(loginId, ref listTerminalCode);
 
-                    if (rbmTerminalCode.flag == "F")
+                    if (rbmTerminalCode.flag == "F" || listTerminalCode == null || listTerminalCode.Count == 0)
                     {
                         PosCommons.UI.TipsDialog.show("提示信息", "门店名称获取失败！");
                         PosCommons.UI.TipsDialog.second = 3;
                         PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                        items.Clear();
+                        gcData.DataSource = null;
                         return;
                     }
 
@@ -262,6 +264,8 @@ namespace Transfer
                         PosCommons.UI.TipsDialog.show("提示信息", "获取门店过账日期失败！");
                         PosCommons.UI.TipsDialog.second = 3;
                         PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                        items.Clear();
+                        gcData.DataSource = null;
                         return;
                     }
 
@@ -313,10 +317,20 @@ namespace Transfer
                     PosCommons.UI.TipsDialog.second = 3;
                     PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
                 }
+                else
+                {
+                    logger.Error("OnLineProductReturnTransfer insertDB: code=" + code + " msg=" + msg);
+                    PosCommons.UI.TipsDialog.show("提示信息", "退货申请提交失败：" + msg);
+                    PosCommons.UI.TipsDialog.second = 3;
+                    PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                }
             }
             catch (Exception e)
             {
                 logger.Error("OnLineProductReturnTransfer insertDB:" + e.Message + "获取导致当前异常的示例：" + e.InnerException?.ToString());
+                PosCommons.UI.TipsDialog.show("提示信息", "退货申请提交异常，请查询单据确认是否提交成功！");
+                PosCommons.UI.TipsDialog.second = 3;
+                PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
             }
         }
 
