@@ -78,6 +78,7 @@ namespace Transfer
         /// </summary>
         float x;                                //存储控件变化前大小
         float y;
+        private Dictionary<Control, string> layoutTags = new Dictionary<Control, string>();
         #endregion
 
         #region 其他
@@ -182,10 +183,11 @@ namespace Transfer
                 // the response carries no data.
                 p_pageNumber = 0;
                 p_currentPage = 1;
-                // A missing data field returns with proList exactly as it was, so the buttons keep
-                // the previous product set.
+                // A missing data field empties proList as well, so the buttons do not keep the
+                // previous product set.
                 if (jo["data"] == null)
                 {
+                    proList.Clear();
                     return;
                 }
                 List<JToken> jtList = jo["data"].ToList();
@@ -224,6 +226,10 @@ namespace Transfer
                         {
                             tempP.PRODUCT_NAME = jtList[i]["productName"].ToString();
                         }
+                        if (jtList[i]["productCategoryName"] != null)
+                        {
+                            tempP.CATEGORY_NAME = jtList[i]["productCategoryName"].ToString();
+                        }
                         proList.Add(tempP);
                     }
                 }
@@ -241,6 +247,7 @@ namespace Transfer
                 // TipsDialog whose seconds counter is set to 3 and whose timer is started, the
                 // pattern used throughout this form.
                 logger.Error("OnLineStocktakingGetWeightWin getPro 失败：" + exp.Message + "获取导致当前异常的示例：" + exp.InnerException);
+                proList.Clear();
                 TipsDialog.show("提示信息", "加载商品信息失败，请退出当前功能，重新进入！");
                 TipsDialog.second = 3;
                 TipsDialog.dialog.timer1.Enabled = true;
@@ -332,8 +339,7 @@ namespace Transfer
 
                 #region 绑定商品
                 // Categories are fetched just before this; if that fetch left categoryList null,
-                // the Count check below throws into the catch before any click handler is
-                // attached, so neither product nor category buttons respond.
+                // no category button is filled, and the click handlers are still attached.
                 cbuttons.Add(this.Category1);
                 cbuttons.Add(this.Category2);
                 cbuttons.Add(this.Category3);
@@ -344,7 +350,7 @@ namespace Transfer
                 // categories Category1 to Category4 get a name and the category ID in Tag, while
                 // Category5 and Category6 keep their text, and sb_Click ignores a button whose
                 // text is empty.
-                if (categoryList.Count < cbuttons.Count)
+                if (categoryList != null && categoryList.Count < cbuttons.Count)
                 {
                     for (int i = 0; i < categoryList.Count; i++)
                     {
@@ -352,7 +358,7 @@ namespace Transfer
                         cbuttons[i].Text = categoryList[i].CATEGORY_NAME;
                     }
                 }
-                else
+                else if (categoryList != null)
                 {
                     for (int i = 0; i < cbuttons.Count; i++)
                     {
@@ -486,6 +492,7 @@ namespace Transfer
                 // example 200;45;600;0;18 for the home button; setControls reads exactly these
                 // five fields.
                 con.Tag = con.Width + ";" + con.Height + ";" + con.Left + ";" + con.Top + ";" + con.Font.Size;
+                layoutTags[con] = con.Tag.ToString();
                 if (con.Controls.Count > 0)
                 {
                     // Recurses so controls inside panels and the table layout get their own Tags.
@@ -506,12 +513,12 @@ namespace Transfer
             {
                 foreach (Control con in cons.Controls)
                 {
-                    // Every non-null Tag is parsed as the five-field geometry string; a Tag in any
-                    // other format throws here, is logged, and stops the loop at that level,
-                    // leaving later sibling controls unscaled.
-                    if (con.Tag != null)
+                    // The geometry recorded by setTag is parsed, not the Tag, which the category
+                    // and product buttons later reuse for their IDs.
+                    string layout;
+                    if (layoutTags.TryGetValue(con, out layout))
                     {
-                        string[] mytag = con.Tag.ToString().Split(new char[] { ';' });
+                        string[] mytag = layout.Split(new char[] { ';' });
                         // Values are always scaled from the stored originals, never from the
                         // current size, so repeated resizes do not compound: a 200-wide control at
                         // ratio 1.28 becomes 256 whatever happened before.
@@ -526,7 +533,7 @@ namespace Transfer
                         if (con.Controls.Count > 0)
                         {
                             // Children are rescaled after their parent, each from its own stored
-                            // Tag.
+                            // geometry.
                             setControls(newx, newy, con);
                         }
                     }
@@ -694,9 +701,7 @@ namespace Transfer
                             tempStocktakingItem.QUANTITY = weight;
                             tempStocktakingItem.PRICE = pm.SALE_PRICE;
                             tempStocktakingItem.PRIMARY_UNIT = pm.PRIMARY_UNIT;
-                            // categoryName is copied as it stands into every line added from a
-                            // product button.
-                            tempStocktakingItem.CATEGORY_NAME = categoryName;
+                            tempStocktakingItem.CATEGORY_NAME = pm.CATEGORY_NAME;
                             tempStocktakingItem.UNIT_DESC = pm.UNIT_MEMO;
                             // Every line carries the same fixed fault type ID and memo; the memo
                             // is what the grid's reason column shows.
@@ -722,6 +727,8 @@ namespace Transfer
                             // Cleared so the next weighed product cannot pick up this reading.
                             weight = 0M;
                         }
+                        form.timer1.Enabled = false;
+                        form.Dispose();
                     }
                     else
                     {
@@ -740,7 +747,7 @@ namespace Transfer
                             tempStocktakingItem.QUANTITY = cn.num;
                             tempStocktakingItem.PRICE = pm.SALE_PRICE;
                             tempStocktakingItem.PRIMARY_UNIT = pm.PRIMARY_UNIT;
-                            tempStocktakingItem.CATEGORY_NAME = categoryName;
+                            tempStocktakingItem.CATEGORY_NAME = pm.CATEGORY_NAME;
                             tempStocktakingItem.UNIT_DESC = pm.UNIT_MEMO;
                             tempStocktakingItem.FAULT_TYPE_ID = "10005";
                             tempStocktakingItem.FAULT_TYPE_MEMO = "残渣退货";
@@ -1020,8 +1027,7 @@ namespace Transfer
                             {
                                 tempP.PRODUCT_NAME = jtList[i]["productName"].ToString();
                             }
-                            // Here the category name comes from the server, while button-added
-                            // lines take categoryName.
+                            // The category name comes from the server, as in getPro.
                             if (jtList[i]["productCategoryName"] != null)
                             {
                                 tempP.CATEGORY_NAME = jtList[i]["productCategoryName"].ToString();
@@ -1074,6 +1080,8 @@ namespace Transfer
                             gvData.FocusedRowHandle = items.Count - 1;
                             weight = 0M;
                         }
+                        form.timer1.Enabled = false;
+                        form.Dispose();
                     }
                     else
                     {
@@ -1273,10 +1281,9 @@ namespace Transfer
             try
             {
                 StringBuilder str = new StringBuilder();
-                // The request body is built by hand with values placed between quotes without
-                // escaping, so they must not contain quote or backslash characters; numbers go as
-                // strings, postingDate and dzDate both carry the posting date as yyyy-MM-dd, and
-                // docDate is the current time.
+                // The request body is built by hand, the unit and product name escaped as JSON
+                // strings; numbers go as strings, postingDate and dzDate both carry the posting
+                // date as yyyy-MM-dd, and docDate is the current time.
                 str.Append("{\"docId\":\"" + header.DOC_ID + "\",\"dataSource\":\"" + 1.ToString() +
                     "\",\"docDate\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") +
                     "\",\"postingDate\":\"" + Convert.ToDateTime(header.POSTING_DATE).ToString("yyyy-MM-dd") +
@@ -1296,8 +1303,8 @@ namespace Transfer
                         str.Append("\"quantity\":\"" + it.QUANTITY.ToString() +
                         "\",\"productId\":\"" + it.PRODUCT_ID +
                         "\",\"price\":\"" + it.PRICE.ToString() +
-                        "\",\"unit\":\"" + it.PRIMARY_UNIT +
-                        "\",\"productName\":\"" + it.PRODUCT_NAME + "\"},");
+                        "\",\"unit\":" + JsonConvert.ToString(it.PRIMARY_UNIT ?? "") +
+                        ",\"productName\":" + JsonConvert.ToString(it.PRODUCT_NAME ?? "") + "},");
                     }
                 }
                 // TrimEnd removes the last comma before the array is closed; with no lines the
@@ -1310,18 +1317,20 @@ namespace Transfer
                 string msg = jo["msg"].ToString();
                 string code = jo["code"].ToString();
                 // Only a message containing success together with code 0 counts; any other reply
-                // leaves the lines in the grid and shows nothing.
+                // leaves the lines in the grid and shows its msg.
                 if (msg.Contains("success") && code == "0")
                 {
                     List<ProductStore> productStoreTemp = new List<ProductStore>();
-                    // The server already holds the document from here on, so a return or exception
-                    // below keeps the lines in the grid even though they were sent.
+                    // The server already holds the document from here on, so a failed lookup below
+                    // clears the lines before it returns, lest they be sent twice.
                     ReturnBaseModel rbm = BLL.DbBLL.getProductStore(loginId, ref productStoreTemp);
-                    if (rbm.flag == "F")
+                    if (rbm.flag == "F" || productStoreTemp == null || productStoreTemp.Count == 0)
                     {
                         TipsDialog.show("提示信息", "门店名称获取失败，请稍后再试！");
                         TipsDialog.second = 3;
                         TipsDialog.dialog.timer1.Enabled = true;
+                        items.Clear();
+                        gcData.DataSource = null;
                         return;
                     }
                     // Takes the first store returned for the login.
@@ -1335,6 +1344,8 @@ namespace Transfer
                         TipsDialog.show("提示信息", "获取门店过账日期失败，请稍后再试！");
                         TipsDialog.second = 3;
                         TipsDialog.dialog.timer1.Enabled = true;
+                        items.Clear();
+                        gcData.DataSource = null;
                         return;
                     }
                     // The posting date printed on the receipt comes from this lookup, formatted
@@ -1389,6 +1400,13 @@ namespace Transfer
                     }
                     gcData.DataSource = null;
                     TipsDialog.show("提示信息", "残渣报损，添加成功！");
+                    TipsDialog.second = 3;
+                    TipsDialog.dialog.timer1.Enabled = true;
+                }
+                else
+                {
+                    logger.Error("NewOnLineProductStockTransfer insertDB: code=" + code + " msg=" + msg);
+                    TipsDialog.show("提示信息", "残渣报损保存失败：" + msg);
                     TipsDialog.second = 3;
                     TipsDialog.dialog.timer1.Enabled = true;
                 }
