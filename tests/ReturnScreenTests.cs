@@ -208,6 +208,24 @@ namespace tests
             ui.Press<NewOnLineRetreatType>("返回");
             Type("", new string[0]);
             Assert.Equal(1, ui.Invoke(() => lines.RowCount));
+
+            // The same product again is refused, as by its button.
+            Type("2002", "btn_2", "btn_00", "btn_2");
+            Click("btnOK");
+            Tip("已存在该退货商品");
+
+            // A type without reasons gives the line reason 9999.
+            Click("btnDeleteAll");
+            ui.Press<NewMessageDialog>("确定");
+            ui.Wait(() => lines.RowCount == 0, "the document to go");
+            Type("2033", "btnClear", "btn_2", "btn_0", "btn_3", "btn_3");
+            Click("btnOK");
+            ui.Invoke(() => ui.View(ui.Form<NewOnLineRetreatType>(), "gcData").FocusedRowHandle = 2);
+            ui.Press<NewOnLineRetreatType>("确定");
+            Assert.Contains("退货原因是【其他】", ui.Press<NewMessageDialog>("是"));
+            ui.Count("1");
+            ui.Wait(() => lines.RowCount == 1, "the line without a reason");
+            Assert.Equal("10006 9999", ui.Invoke(() => screen.items.Single().FAULT_TYPE_ID + " " + screen.items.Single().REASON_ID));
         }
 
         /// <summary>
@@ -270,6 +288,21 @@ namespace tests
             string ticket = File.ReadAllText(ScreenSteps.Tickets().Max());
             Assert.Contains(docId, ticket);
             Assert.Contains("火腿面包 2010", ticket);
+        }
+
+        [Fact]
+        public void ANameWithQuotesIsPostedAndPostedLinesGoEvenWhenTheStoreLookupFails()
+        {
+            AddLine("2011", "1");
+            string name = "葡萄干面包 \"大\" \\";
+            ui.Invoke(() => screen.items[0].PRODUCT_NAME = name);
+            new DataBase().update("DELETE FROM PRODUCT_STORE");
+            Click("btnComplete");
+            string docId = Regex.Match(ui.Press<NewMessageDialog>("确定"), "TH[0-9]+").Value;
+            ui.Press<QRMessageDialog>("确定");
+            Tip("门店名称获取失败");
+            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+            Assert.Equal(name, (string)Get("selectItems?docId=" + docId)["data"].Single()["productName"]);
         }
 
         /// <summary>A return document of 2025-06-01 with a line per product.</summary>
