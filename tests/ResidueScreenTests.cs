@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using PosCommons.Database;
+using PosCommons.Model.DistributeModel;
 using PosCommons.UI;
 using Transfer;
 using Xunit;
@@ -138,6 +141,24 @@ namespace tests
             return docId;
         }
 
+        /// <summary>
+        /// Saves 2001 named with quotes after the store's local row is gone: the report is posted
+        /// with the name, and its line leaves the grid although no ticket can be printed.
+        /// </summary>
+        private void SaveWithQuotesAndNoStoreRow(Control screen, Func<List<DeliveryItemDtlModel>> items)
+        {
+            GridView lines = AddLines(screen, "2001");
+            string name = "牛角包 \"大\" \\";
+            ui.Invoke(() => items()[0].PRODUCT_NAME = name);
+            new DataBase().update("DELETE FROM PRODUCT_STORE");
+            string[] before = pos.TodaysDocuments("residue");
+            Click(screen, "btnComplete");
+            ui.Form<TipsDialog>("门店名称获取失败");
+            string docId = pos.TodaysDocuments("residue").Except(before).Single();
+            Assert.Equal(name, (string)pos.Get("residue/selectItems?docId=" + docId)["data"].Single()["productName"]);
+            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+        }
+
         /// <summary>The fields of a residue line that the tests compare.</summary>
         private static readonly string[] ResidueLine = { "PRODUCT_ID", "QUANTITY", "SALES_PRICE", "FAULT_TYPE_MEMO" };
 
@@ -193,6 +214,13 @@ namespace tests
         }
 
         [Fact]
+        public void NewScreenPostsANameWithQuotesAndDropsPostedLinesWhenTheStoreLookupFails()
+        {
+            NewOnLineProductStockTransfer screen = OpenNew();
+            SaveWithQuotesAndNoStoreRow(screen, () => screen.items);
+        }
+
+        [Fact]
         public void NewScreenQueryListsTheDaysReportsWithTheFocusedOnesLines()
         {
             string docId = pos.PostDocument("residue", Residue);
@@ -243,6 +271,13 @@ namespace tests
         public void OldScreenPostsTheLossReportPrintsItAndClearsTheLines()
         {
             Save(OpenOld());
+        }
+
+        [Fact]
+        public void OldScreenPostsANameWithQuotesAndDropsPostedLinesWhenTheStoreLookupFails()
+        {
+            OnLineProductStockTransfer screen = OpenOld();
+            SaveWithQuotesAndNoStoreRow(screen, () => screen.items);
         }
 
         [Fact]
