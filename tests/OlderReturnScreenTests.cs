@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using PosCommons.Database;
 using PosCommons.UI;
 using Transfer;
 using Xunit;
@@ -102,6 +103,14 @@ namespace tests
             ChooseType();
             ui.Count("2");
             Assert.Equal(new[] { "2003:2:10001:质量问题:ZL01:" }, ui.Column(lines, Line));
+            // The same product again is refused, as by its button.
+            ui.Activate(screen);
+            ui.Wait(() => code.Focused, "the code box to have the focus");
+            ui.Type(screen, "2003");
+            ui.Wait(() => code.Text == "2003", "the code typed again");
+            Click("btnOK");
+            ui.Form<TipsDialog>("已存在该退货商品");
+            Assert.Equal(1, ui.Invoke(() => lines.RowCount));
         }
 
         [Fact]
@@ -141,6 +150,22 @@ namespace tests
             Assert.Contains("门店退货申请单", ticket);
             Assert.Contains("单号：" + docId, ticket);
             Assert.Contains("打印次数：1", ticket);
+            Assert.Equal(0, ui.Invoke(() => lines.RowCount));
+        }
+
+        [Fact]
+        public void PostsANameWithQuotesAndDropsPostedLinesWhenTheStoreLookupFails()
+        {
+            AddLine("2018", "1");
+            string name = "黑麦面包 \"大\" \\";
+            ui.Invoke(() => screen.items[0].PRODUCT_NAME = name);
+            new DataBase().update("DELETE FROM PRODUCT_STORE");
+            string[] before = pos.TodaysDocuments("returnGoods");
+            Click("btnComplete");
+            ui.Answer<NewMessageDialog>("确定");
+            ui.Form<TipsDialog>("门店名称获取失败");
+            string docId = pos.TodaysDocuments("returnGoods").Except(before).Single();
+            Assert.Equal(name, (string)pos.Get("returnGoods/selectItems?docId=" + docId)["data"].Single()["productName"]);
             Assert.Equal(0, ui.Invoke(() => lines.RowCount));
         }
 
