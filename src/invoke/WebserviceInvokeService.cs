@@ -34,7 +34,7 @@ namespace transfer.com.solviria.transfer.invoke
             request.AddParameter("application/xml", xmlStr, ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
 
-            string test;
+            string reply;
             try
             {
                 XmlDocument xml = new XmlDocument();
@@ -42,15 +42,15 @@ namespace transfer.com.solviria.transfer.invoke
                 xml.XmlResolver = null;
                 xml.LoadXml(response.Content);
                 // InnerText joins all text nodes of the reply, dropping the envelope markup.
-                test = xml.InnerText;
+                reply = xml.InnerText;
             }
             catch (Exception e)
             {
                 // A reply that cannot be parsed, including an empty body, yields an empty string.
-                test = "";
+                reply = "";
             }
 
-            return test;
+            return reply;
         }
 
         /// <summary>
@@ -76,20 +76,20 @@ namespace transfer.com.solviria.transfer.invoke
             request.AddParameter("application/xml", xmlStr, ParameterType.RequestBody);
             IRestResponse response = client.Execute(request);
 
-            string test;
+            string reply;
             try
             {
                 XmlDocument xml = new XmlDocument();
                 xml.XmlResolver = null;
                 xml.LoadXml(response.Content);
-                test = xml.InnerText;
+                reply = xml.InnerText;
             }
             catch (Exception e)
             {
-                test = "";
+                reply = "";
             }
 
-            return test;
+            return reply;
         }
     }
 }
