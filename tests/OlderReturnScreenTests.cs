@@ -197,6 +197,7 @@ namespace tests
             // The back end refuses a second return of a product on one day: 2006 is returned here alone.
             string docId = Complete("2006");
             string first = File.ReadAllText(ScreenSteps.Tickets().Last());
+            string empty = pos.PostDocument("returnGoods", "");
             Click("btnQuery");
             ui.FocusDocument(screen, docId, "PRODUCT_ID");
             int printed = ScreenSteps.Tickets().Length;
@@ -210,6 +211,13 @@ namespace tests
             // The reprint is handed no price: it prints no amount rather than 0.00.
             Assert.DoesNotContain("金额", ticket);
             Assert.Contains("打印次数：2", ticket);
+
+            // A return without lines reprints nothing, not the lines focused before it.
+            ui.FocusDocument(screen, empty, "PRODUCT_ID");
+            Click("btnDataSave");
+            ui.Answer<NewMessageDialog>("确定");
+            ui.Form<TipsDialog>("无法重打小票");
+            Assert.Equal(printed + 1, ScreenSteps.Tickets().Length);
         }
 
         [Fact]

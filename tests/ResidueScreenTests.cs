@@ -203,7 +203,7 @@ namespace tests
         public void NewScreenDeletesALineOrTheDocumentAndPagesTheLines()
         {
             var screen = OpenNew();
-            EditLines(screen, new[] { 0, 0, 6 }, lines => ui.Do(() => lines.ClickCellButton(lines.FocusedRowHandle, "删除")));
+            EditLines(screen, new[] { 6, 0, 6 }, lines => ui.Do(() => lines.ClickCellButton(lines.FocusedRowHandle, "删除")));
             Assert.Null(screen.items);
         }
 
@@ -302,6 +302,7 @@ namespace tests
             var screen = OpenOld();
             string docId = Save(screen);
             string first = File.ReadAllText(ScreenSteps.Tickets().Last());
+            string empty = pos.PostDocument("residue", "");
             Click(screen, "btnQuery");
             ui.FocusDocument(screen, docId, ResidueLine);
             int printed = ScreenSteps.Tickets().Length;
@@ -311,6 +312,13 @@ namespace tests
             Assert.Contains("单号：" + docId, ticket);
             // Names, quantities, amounts (5.50 and 6.50) and totals as first printed.
             Assert.Equal(ScreenSteps.Items(first), ScreenSteps.Items(ticket));
+
+            // A report without lines reprints nothing, not the lines focused before it.
+            ui.FocusDocument(screen, empty, ResidueLine);
+            Click(screen, "btnDataSave");
+            ui.Answer<NewMessageDialog>("是");
+            ui.Form<TipsDialog>("无法重打小票");
+            Assert.Equal(printed + 1, ScreenSteps.Tickets().Length);
         }
 
         [Fact]

@@ -214,18 +214,31 @@ namespace tests
             Click("btnOK");
             Tip("已存在该退货商品");
 
-            // A type without reasons gives the line reason 9999.
+            // A type without reasons gives the line reason 9999, also after a reason of another type was declined.
             Click("btnDeleteAll");
             ui.Press<NewMessageDialog>("确定");
             ui.Wait(() => lines.RowCount == 0, "the document to go");
             Type("2033", "btnClear", "btn_2", "btn_0", "btn_3", "btn_3");
             Click("btnOK");
+            ui.Press<NewOnLineRetreatType>("确定");
+            Assert.Contains("退货原因：【发霉变质】", ui.Press<NewMessageDialog>("否"));
             ui.Invoke(() => ui.View(ui.Form<NewOnLineRetreatType>(), "gcData").FocusedRowHandle = 2);
             ui.Press<NewOnLineRetreatType>("确定");
             Assert.Contains("退货原因是【其他】", ui.Press<NewMessageDialog>("是"));
             ui.Count("1");
             ui.Wait(() => lines.RowCount == 1, "the line without a reason");
             Assert.Equal("10006 9999", ui.Invoke(() => screen.items.Single().FAULT_TYPE_ID + " " + screen.items.Single().REASON_ID));
+
+            // Once returned on the day under that type, the product is refused under it.
+            Post("insert", "{\"docId\":\"TK01\",\"postingDate\":\"2026-03-02\",\"docStatus\":\"0\",\"productStoreId\":\"1001\",\"productStoreIdTo\":\"F001\",\"items\":[{\"lineNo\":\"1\",\"productId\":\"2033\",\"productName\":\"鲜肉粽\",\"quantity\":\"1\",\"price\":\"8.00\",\"faultTypeId\":\"10006\",\"reasonId\":\"9999\"}]}");
+            Click("btnDeleteAll");
+            ui.Press<NewMessageDialog>("确定");
+            ui.Wait(() => lines.RowCount == 0, "the line to go");
+            Type("2033", "btnClear", "btn_2", "btn_0", "btn_3", "btn_3");
+            Click("btnOK");
+            ui.Invoke(() => ui.View(ui.Form<NewOnLineRetreatType>(), "gcData").FocusedRowHandle = 2);
+            ui.Press<NewOnLineRetreatType>("确定");
+            Tip("今日【其他】中");
         }
 
         /// <summary>
@@ -242,8 +255,17 @@ namespace tests
         }
 
         [Fact]
-        public void DeleteALineOrTheDocumentAndPageTheLines()
+        public void DeleteALineOrTheDocumentAndPageTheLinesAndReasons()
         {
+            // The 8 reasons of 配送差错 page by the focused reason.
+            ui.Click(ProductButton(25));
+            var dialog = ui.Form<NewOnLineRetreatType>();
+            ui.Invoke(() => ui.View(dialog, "gcData").FocusedRowHandle = 1);
+            Click("readonDown", dialog);
+            Click("readonDown", dialog);
+            Assert.Equal(7, ui.Invoke(() => ui.View(dialog, "gridControl1").FocusedRowHandle));
+            ui.Press<NewOnLineRetreatType>("返回");
+
             foreach (string id in new[] { "2003", "2004", "2005", "2006", "2007", "2008", "2009" }) AddLine(id, "1");
             ui.Tap(ui.Find<Control>(screen, "gcData"));
             Click("btnDataUP");
@@ -320,22 +342,25 @@ namespace tests
         [Fact]
         public void QueryListsDocumentsAndLinesAndSubmitsShowsPhotosPrintsAndGoesBack()
         {
-            Post("insert", Document("TQ01", "2011", "2012", "2013", "2014", "2015", "2016", "2017"));
+            Post("insert", Document("TQ01", "2011", "2012", "2013", "2014", "2015", "2016", "2017", "2018", "2019", "2021", "2022", "2023", "2024"));
             for (int i = 2; i <= 9; i++) Post("insert", Document("TQ0" + i, "2020"));
+            Post("insert", Document("TQ10"));
             Post("uploadPhoto", "{\"docId\":\"TQ02\"}");
             Click("btnQuery");
             var query = ui.Form<NewOnLineProductReturnTransferQuery>();
             GridView docs = ui.View(query, "gcHeaderData"), items = ui.View(query, "gcData");
             foreach (string date in new[] { "deStartDate", "deEndDate" }) ui.Do(() => ui.Find<DateEdit>(query, date).Text = "2025-06-01");
-            ui.Wait(() => docs.RowCount == 9, "the documents of 2025-06-01");
-            Assert.Equal(new[] { "TQ01", "TQ02", "TQ03", "TQ04", "TQ05", "TQ06", "TQ07", "TQ08", "TQ09" }, ui.Column(docs, "DOC_ID").OrderBy(d => d));
+            ui.Wait(() => docs.RowCount == 10, "the documents of 2025-06-01");
+            Assert.Equal(new[] { "TQ01", "TQ02", "TQ03", "TQ04", "TQ05", "TQ06", "TQ07", "TQ08", "TQ09", "TQ10" }, ui.Column(docs, "DOC_ID").OrderBy(d => d));
 
             ui.Tap(ui.Find<Control>(query, "gcHeaderData"));
             ui.Invoke(() => docs.FocusedRowHandle = Row(docs, "TQ01"));
-            ui.Wait(() => items.RowCount == 7, "the lines of TQ01");
+            ui.Wait(() => items.RowCount == 13, "the lines of TQ01");
             ui.Tap(ui.Find<Control>(query, "gcData"));
             Click("btnDataDown", query);
             Assert.Equal(6, ui.Invoke(() => items.FocusedRowHandle));
+            Click("btnDataDown", query);
+            Assert.Equal(12, ui.Invoke(() => items.FocusedRowHandle));
             ui.Tap(ui.Find<Control>(query, "gcHeaderData"));
             ui.Invoke(() => docs.FocusedRowHandle = 0);
             Click("btnDataDown", query);
@@ -345,6 +370,11 @@ namespace tests
             Assert.Equal(0, ui.Invoke(() => docs.FocusedRowHandle));
 
             int tickets = ScreenSteps.Tickets().Length;
+            // A document without lines prints nothing, not the lines focused before it.
+            ui.Do(() => docs.ClickCellButton(Row(docs, "TQ10"), "打印"));
+            ui.Press<NewMessageDialog>("确定");
+            Tip("无法重打小票");
+            Assert.Equal(tickets, ScreenSteps.Tickets().Length);
             ui.Do(() => docs.ClickCellButton(Row(docs, "TQ01"), "提交"));
             Assert.Contains("上传退货照片", ui.Press<QRMessageDialog>("确定"));
             ui.Wait(() => ScreenSteps.Tickets().Length == tickets + 1, "the ticket of TQ01");
@@ -366,8 +396,8 @@ namespace tests
             ui.Wait(() => ScreenSteps.Tickets().Length == tickets + 2, "the reprint of TQ01");
             string reprint = File.ReadAllText(ScreenSteps.Tickets().Max());
             Assert.Contains("打印次数：3", reprint);
-            // Each of the 7 lines with its type and reason (10001, ZL01), and no amount, as no price is handed in.
-            Assert.Equal(7, ScreenSteps.Items(reprint).Count(l => l == "质量问题 发霉变质"));
+            // Each of the 13 lines with its type and reason (10001, ZL01), and no amount, as no price is handed in.
+            Assert.Equal(13, ScreenSteps.Items(reprint).Count(l => l == "质量问题 发霉变质"));
             Assert.DoesNotContain("金额", reprint);
 
             Click("btnBackHome", query);

@@ -460,7 +460,9 @@ namespace Transfer
                         currentP = 1;
                         pageT = 0;
                         // The cached fields are set before the item request, so they follow the
-                        // newly focused header even if that request fails.
+                        // newly focused header even if that request fails; its cached items then
+                        // stay empty.
+                        this.deliveryItemDtlModelsList = deliveryItemDtlModels;
                         this.rqId = deliveryHeaderDtlModel.DOC_ID;
                         this.onLineStoreName = deliveryHeaderDtlModel.STORE_NAME;
                         this.onLinePostingDate = deliveryHeaderDtlModel.POSTING_DATE.ToString();
@@ -719,7 +721,8 @@ namespace Transfer
                 if (currentCtrl != null && currentCtrl.Name == "gcData")
                 {
                     // Same arithmetic as the header grid, using the item page size of 6 and
-                    // currentP.
+                    // currentP, the page of the focused item.
+                    currentP = this.gvData.FocusedRowHandle / pageS + 1;
                     if (currentP * pageS - pageS > 0)
                     {
                         int whereTop = 0;
@@ -769,6 +772,7 @@ namespace Transfer
                 }
                 if (currentCtrl != null && currentCtrl.Name == "gcData")
                 {
+                    currentP = this.gvData.FocusedRowHandle / pageS + 1;
                     if ((currentP - 1) * pageS + pageS < this.gvData.RowCount)
                     {
                         this.gvData.FocusedRowHandle = (currentP - 1) * pageS + pageS;

@@ -93,8 +93,8 @@ namespace Transfer
         private int p_pageNumber = 0;       //总页数
         private int p_currentPageNumber = 0;        //当前页记录数量
         /// <summary>
-        /// Rows per step for the grid's up/down buttons; with currentP at 1 the up button always
-        /// returns to row 0 and the down button jumps to row 6 or to the last row.
+        /// Rows per step for the grid's up/down buttons; currentP is the page of the focused line,
+        /// taken from the focus when either button is pressed.
         /// </summary>
         private int pageS = 6;//每页显示条数
         private int currentP = 1;//当前页
@@ -799,6 +799,7 @@ namespace Transfer
                     // Trace with pageS 6: currentP 3 and focused row 12 give temp 1 and row (3 - 1
                     // - 1) * 6 = 6; focused row 13 gives row 12; at currentP 1 the test fails and
                     // row 0 is focused.
+                    currentP = gvData.FocusedRowHandle / pageS + 1;
                     if ((currentP * pageS - pageS) > 0)
                     {
                         int temp = 0;
@@ -836,6 +837,7 @@ namespace Transfer
                 {
                     // Trace with currentP 1: with 10 rows row 6 is focused, with 4 rows row 3, the
                     // last one.
+                    currentP = gvData.FocusedRowHandle / pageS + 1;
                     if (((currentP - 1) * pageS + pageS) < gvData.RowCount)
                     {
                         gvData.FocusedRowHandle = (currentP - 1) * pageS + pageS;

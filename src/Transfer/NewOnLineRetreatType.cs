@@ -4,8 +4,8 @@
  * fetches the product's return types from the CREDIT_URL server into the upper grid. Each time the
  * focused type changes, it fetches that type's reasons into the lower grid. Confirming asks the
  * server whether the product was already returned today under that type, and requires the type to
- * match the caller's first pending item. Both grids page six rows at a time through buttons that
- * share the currentP counter.
+ * match the caller's first pending item. Both grids page six rows at a time through their own
+ * buttons; the reason buttons take their page from the focused reason.
  */
 using PosCommons;
 using PosCommons.CommonMethod;
@@ -53,8 +53,8 @@ namespace Transfer
         public List<ZdevParamContent> zd = new List<ZdevParamContent>();
         Logger logger = LogManager.GetCurrentClassLogger();
         /// <summary>
-        /// Stays "" until a confirm finds reason rows, and the confirmation text leaves out the
-        /// reason line while it is empty.
+        /// Stays "" unless the confirmed type has reason rows, and the confirmation text leaves out
+        /// the reason line while it is empty.
         /// </summary>
         public string reasonType = "";
         public string postingDate = "";
@@ -63,8 +63,8 @@ namespace Transfer
         /// </summary>
         Int32 pageS = 6;
         /// <summary>
-        /// One-based page of the focused row, shared by the type and reason paging buttons and
-        /// recomputed only in gvData_FocusedRowChanged.
+        /// One-based page of the focused type for the type paging buttons, recomputed in
+        /// gvData_FocusedRowChanged.
         /// </summary>
         Int32 currentP = 1;
         /// <summary>
@@ -103,17 +103,18 @@ namespace Transfer
                 {
                     //grid控件的焦点的当前行从零开始
                     this.type = (FaultTypeModel)this.gvData.GetFocusedRow();
-                    // With an empty reason grid, reason and reasonType keep their previous values,
-                    // which are null and "" on first use.
+                    // With an empty reason grid, reason and reasonType are cleared, so a reason
+                    // chosen for another type is not returned with this one.
+                    this.reason = null;
+                    this.reasonType = "";
                     if (gridView1.RowCount > 0)
                     {
                         this.reason = (ZdevParamContent)this.gridView1.GetFocusedRow();
                         this.reasonType = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, "FX_NAME").ToString();
                     }
-                    // Stays "" when the reason grid is empty, so the query then carries an empty
-                    // faultTypeId.
+                    // The focused type goes into the query, whether or not it has reasons.
                     string faultTypeId = "";
-                    if (gridView1.RowCount > 0)
+                    if (gvData.RowCount > 0)
                     {
                         faultTypeId = this.gvData.GetRowCellValue(this.gvData.FocusedRowHandle, "FAULT_TYPE_ID").ToString();
                     }
@@ -511,21 +512,22 @@ namespace Transfer
         }
 
         /// <summary>
-        /// Same steps as btnUp_Click applied to the reason grid, using the shared currentP as its
-        /// page.
+        /// Same steps as btnUp_Click applied to the reason grid, using the page of the focused
+        /// reason.
         /// </summary>
         private void readonUp_Click(object sender, EventArgs e)
         {
             try
             {
-                if ((this.currentP * this.pageS) - this.pageS > 0)
+                int reasonP = this.gridView1.FocusedRowHandle / this.pageS + 1;
+                if ((reasonP * this.pageS) - this.pageS > 0)
                 {
                     int a = 0;
                     if (gridView1.FocusedRowHandle % pageS == 0)
                     {
                         a = 1;
                     }
-                    this.gridView1.FocusedRowHandle = ((this.currentP - 1 - a) * this.pageS);
+                    this.gridView1.FocusedRowHandle = ((reasonP - 1 - a) * this.pageS);
                 }
                 else
                 {
@@ -547,9 +549,10 @@ namespace Transfer
         {
             try
             {
-                if (((this.currentP - 1) * this.pageS) + this.pageS < this.gridView1.RowCount)
+                int reasonP = this.gridView1.FocusedRowHandle / this.pageS + 1;
+                if (((reasonP - 1) * this.pageS) + this.pageS < this.gridView1.RowCount)
                 {
-                    this.gridView1.FocusedRowHandle = ((this.currentP - 1) * this.pageS) + this.pageS;
+                    this.gridView1.FocusedRowHandle = ((reasonP - 1) * this.pageS) + this.pageS;
                 }
                 else
                 {

@@ -427,6 +427,8 @@ namespace Transfer
 
                         currentP = 1;
                         pageT = 0;
+                        // The focused document's items stay empty until its item request succeeds.
+                        deliveryItemDtlModelsList = deliveryItemDtlModels;
                         rqId = deliveryHeaderDtlModel.DOC_ID;
                         onLineStoreName = deliveryHeaderDtlModel.STORE_NAME;
                         onLinePostingDate = deliveryHeaderDtlModel.POSTING_DATE.ToString();

@@ -390,6 +390,8 @@ namespace Transfer
                         List<DeliveryItemDtlModel> list = new List<DeliveryItemDtlModel>();
                         currentP = 1;
                         pageT = 0;
+                        // The focused report's items stay empty until its item request succeeds.
+                        deliveryItemDtlModelsList = list;
                         rqId = headerModel.DOC_ID;
                         onLineStoreName = headerModel.STORE_NAME;
                         onLinePostingDate = headerModel.POSTING_DATE.ToString();
